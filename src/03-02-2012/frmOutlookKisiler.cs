@@ -1,0 +1,262 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.OleDb;
+
+namespace Rehber
+{
+    public partial class frmOutlookKisiler : DevComponents.DotNetBar.Office2007Form
+    {
+        public frmOutlookKisiler()
+        {
+            InitializeComponent();
+        }
+
+        Microsoft.Office.Interop.Outlook.Items OutlookItems;
+        Microsoft.Office.Interop.Outlook.Application outlookObj;
+        Microsoft.Office.Interop.Outlook.MAPIFolder Folder_Contacts;
+    
+        private void ResetDatagridview(DataGridView dgv) //datagridView_clear
+        {
+            while (dgv.Rows.Count > 0)
+            {
+                dgv.Rows.RemoveAt(0); 
+            }
+        }   
+    
+        private void ListeyiYenile() // dgvOutlookKisiler
+        {
+            try
+            {
+                outlookObj =  new Microsoft.Office.Interop.Outlook.Application();
+                Folder_Contacts = outlookObj.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts);
+                OutlookItems = Folder_Contacts.Items;
+                ResetDatagridview(dgvOutlookkisiler);
+                for (int i = 0; i < OutlookItems.Count; i++)
+                {
+                    Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[i + 1];
+                    dgvOutlookkisiler.Rows.Add();                
+                    if (contact.FirstName != null)
+                    {
+                        dgvOutlookkisiler.Rows[i].Cells["adi"].Value = contact.FirstName;
+                    }
+                    else
+                    {
+                        dgvOutlookkisiler.Rows[i].Cells["adi"].Value = "";
+                    }
+                    if (contact.LastName != null)
+                    {
+                        dgvOutlookkisiler.Rows[i].Cells["soyadi"].Value = contact.LastName;
+                    }
+                    else
+                    {
+                        dgvOutlookkisiler.Rows[i].Cells["soyadi"].Value = "";
+                    }
+                    if (contact.Email1Address != null)
+                    {
+                        dgvOutlookkisiler.Rows[i].Cells["email"].Value = contact.Email1Address;
+                    }
+                    else
+                    {
+                        dgvOutlookkisiler.Rows[i].Cells["email"].Value = "";
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Bir hata oluştu. Sebebi : " + ex.Message, "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+       }
+
+        private void btnListele_Click(object sender, EventArgs e)
+        {
+            ListeyiYenile();
+        }
+        private void KisilereaitislemlerFormunuac(Microsoft.Office.Interop.Outlook.ContactItem contact)
+        {
+            try
+            {
+                frmOutlookKisilereaitIslemler formgoster = new frmOutlookKisilereaitIslemler();
+                formgoster.contact = contact;
+                formgoster.adi = contact.FirstName;
+                formgoster.soyadi = contact.LastName;
+                formgoster.email = contact.Email1Address;
+                formgoster.meslegi = contact.Profession;
+                formgoster.isadresi = contact.BusinessAddress;
+                formgoster.faxno = contact.BusinessFaxNumber;
+                formgoster.istel = contact.BusinessTelephoneNumber;
+                formgoster.calistigifirma = contact.CompanyName;
+                formgoster.evadresi = contact.HomeAddress;
+                formgoster.evtel = contact.HomeTelephoneNumber;
+                formgoster.msn = contact.IMAddress;
+                formgoster.ceptel = contact.MobileTelephoneNumber;
+                formgoster.takmaadi = contact.NickName;
+                formgoster.websitesi = contact.WebPage;
+                if (contact.Birthday.ToString() != "01.01.4501 00:00:00")
+                {
+                    formgoster.dogumtarihi = contact.Birthday.ToString();
+                }
+                else
+                    formgoster.dogumtarihi = "";
+                formgoster.ShowDialog();
+                ListeyiYenile();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Bir hata oluştu. Sebebi : " + ex.Message, "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+        private void btnKisiilemleri_Click(object sender, EventArgs e) //frmOutlookKisilereaitIslemler
+        {
+            if (dgvOutlookkisiler.SelectedRows.Count > 0)
+            {
+                int secilensatir = dgvOutlookkisiler.SelectedRows[0].Index;
+                Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[secilensatir + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
+                KisilereaitislemlerFormunuac(contact);
+            }
+            else
+            {
+                MessageBox.Show("Lütfen listeden bir kişi seçiniz ve tekrar deneyiniz.", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void dgvOutlookkisiler_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if(e.RowIndex!=-1)
+            {
+                 Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[e.RowIndex + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
+                 KisilereaitislemlerFormunuac(contact);
+            }
+        }
+
+        private void btnOutlloktumkisleriProgramaaktar_Click(object sender, EventArgs e)
+        {
+            DialogResult dr = MessageBox.Show("Outlooktaki tüm kişiler Adres ve Telefon Defteri Programına aktarılacak ! Kişileri aktarmak istediğinizden Eminmisiniz ? ", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (dr == DialogResult.Yes)
+            {
+                try
+                {
+                    outlookObj = new Microsoft.Office.Interop.Outlook.ApplicationClass();
+                    Folder_Contacts = outlookObj.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts);
+                    OutlookItems = Folder_Contacts.Items;
+                    progressBar.Visible = true;
+                    progressBar.Maximum = OutlookItems.Count;
+                    for (int i = 0; i < OutlookItems.Count; i++)
+                    {
+                        Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[i + 1];
+                        string ilkBolum2 = frmGiris.OkunanDeger;
+                        OleDbConnection baglanti2 = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + ilkBolum2 + ";Jet OLEDB:Database Password='<db-password>'");
+                        string sorgu2 = "INSERT INTO kisiler(adi,soyadi,ceptel1,evtel,istel,faxno,meslegi,firma,dogumtarihi,email,websitesi,evadresi,isadresi,msnadresi,takmaadi)VALUES(@adi,@soyadi,@ceptel1,@evtel,@istel,@faxno,@meslegi,@firma,@dogumtarihi,@email,@websitesi,@evadresi,@isadresi,@msnadresi,@takmaadi)";
+                        OleDbCommand komut2 = new OleDbCommand(sorgu2, baglanti2);
+                        if (contact.FirstName != null && contact.FirstName.Length > 100)
+                            komut2.Parameters.AddWithValue("@adi", contact.FirstName.ToString().Substring(0, 100));
+                        else if (contact.FirstName != null)
+                            komut2.Parameters.AddWithValue("@adi", contact.FirstName.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@adi", "");
+                        if (contact.LastName != null && contact.LastName.Length > 100)
+                            komut2.Parameters.AddWithValue("@soyadi", contact.LastName.ToString().Substring(0, 100));
+                        else if (contact.LastName != null)
+                            komut2.Parameters.AddWithValue("@soyadi", contact.LastName.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@soyadi", "");
+                        if (contact.MobileTelephoneNumber != null && contact.MobileTelephoneNumber.Length > 50)
+                            komut2.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString().Substring(0, 50));
+                        else if (contact.MobileTelephoneNumber != null)
+                            komut2.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString());
+                        else
+                            komut2.Parameters.AddWithValue("@ceptel1", "");
+                        if (contact.HomeTelephoneNumber != null && contact.HomeTelephoneNumber.Length > 50)
+                            komut2.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString().Substring(0, 50));
+                        else if (contact.HomeTelephoneNumber != null)
+                            komut2.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@evtel", "");
+                        if (contact.BusinessTelephoneNumber != null && contact.BusinessTelephoneNumber.Length > 50)
+                            komut2.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString().Substring(0, 50));
+                        else if (contact.BusinessTelephoneNumber != null)
+                            komut2.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@istel", "");
+                        if (contact.BusinessFaxNumber != null && contact.BusinessFaxNumber.Length > 50)
+                            komut2.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString().Substring(0, 50));
+                        else if (contact.BusinessFaxNumber != null)
+                            komut2.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@faxno", "");
+                        if (contact.Profession != null && contact.Profession.Length > 100)
+                            komut2.Parameters.AddWithValue("@meslegi", contact.Profession.ToString().Substring(0, 100));
+                        else if (contact.Profession != null)
+                            komut2.Parameters.AddWithValue("@meslegi", contact.Profession.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@meslegi", "");
+                        if (contact.CompanyName != null && contact.CompanyName.Length > 100)
+                            komut2.Parameters.AddWithValue("@firma", contact.CompanyName.ToString().Substring(0, 100));
+                        else if (contact.CompanyName != null)
+                            komut2.Parameters.AddWithValue("@firma", contact.CompanyName.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@firma", "");
+                        if (contact.Birthday.ToString() != "01.01.4501 00:00:00")
+                        {
+                            komut2.Parameters.AddWithValue("@dogumtarihi", contact.Birthday.ToString());
+                        }
+                        else
+                            komut2.Parameters.AddWithValue("@dogumtarihi", "");
+
+                        if (contact.Email1Address != null && contact.Email1Address.Length > 100)
+                            komut2.Parameters.AddWithValue("@email", contact.Email1Address.ToString().Substring(0, 100));
+                        else if (contact.Email1Address != null)
+                            komut2.Parameters.AddWithValue("@email", contact.Email1Address.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@email", "");
+                        if (contact.WebPage != null && contact.WebPage.Length > 100)
+                            komut2.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString().Substring(0, 100));
+                        else if (contact.WebPage != null)
+                            komut2.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@websitesi", "");
+                        if (contact.HomeAddress != null && contact.HomeAddress.Length > 250)
+                            komut2.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString().Substring(0, 250));
+                        else if (contact.HomeAddress != null)
+                            komut2.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@evadresi", "");
+                        if (contact.BusinessAddress != null && contact.BusinessAddress.Length > 250)
+                            komut2.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString().Substring(0, 250));
+                        else if (contact.BusinessAddress != null)
+                            komut2.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@isadresi", "");
+                        if (contact.IMAddress != null && contact.IMAddress.Length > 100)
+                            komut2.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString().Substring(0, 100));
+                        else if (contact.IMAddress != null)
+                            komut2.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@msnadresi", "");
+                        if (contact.NickName != null && contact.NickName.Length > 100)
+                            komut2.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString().Substring(0, 100));
+                        else if (contact.NickName != null)
+                            komut2.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString());
+                        else
+                        komut2.Parameters.AddWithValue("@takmaadi", "");
+                        baglanti2.Open();
+                        komut2.ExecuteNonQuery();
+                        komut2.Dispose();
+                        baglanti2.Close();
+                        baglanti2.Dispose();
+                        Application.DoEvents();
+                        progressBar.Value = i + 1;
+                        int Yuzde2 = (int)((Convert.ToDouble(progressBar.Value) / Convert.ToDouble(progressBar.Maximum)) * 100);
+                        progressBar.CreateGraphics().DrawString(Yuzde2.ToString() + "%", new Font("Arial", (float)8.25, FontStyle.Regular), Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
+                    }
+                    progressBar.Visible = false;
+                    MessageBox.Show("Outlooktaki tüm kişiler başarıyla Adres ve Telefon Defteri Programına aktarıldı.", "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Bir hata oluştu. Sebebi : " + ex.Message, "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+    }
+}
