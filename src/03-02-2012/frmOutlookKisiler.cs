@@ -92,7 +92,7 @@ namespace Rehber
                 formgoster.ceptel = contact.MobileTelephoneNumber;
                 formgoster.takmaadi = contact.NickName;
                 formgoster.websitesi = contact.WebPage;
-                if (contact.Birthday.ToString() != "01.01.4501 00:00:00")
+                if (contact.Birthday != new DateTime(4501, 1, 1))
                 {
                     formgoster.dogumtarihi = contact.Birthday.ToString();
                 }
@@ -196,7 +196,7 @@ namespace Rehber
                             komut2.Parameters.AddWithValue("@firma", contact.CompanyName.ToString());
                         else
                         komut2.Parameters.AddWithValue("@firma", "");
-                        if (contact.Birthday.ToString() != "01.01.4501 00:00:00")
+                        if (contact.Birthday != new DateTime(4501, 1, 1))
                         {
                             komut2.Parameters.AddWithValue("@dogumtarihi", contact.Birthday.ToString());
                         }

@@ -1,0 +1,14 @@
+namespace Rehber
+{
+    /// <summary>
+    /// Formlar arasında paylaşılan bilgiler.
+    /// </summary>
+    public static class OrtakIslemler
+    {
+        public static string sonsorgu;      // Ana formdaki listenin son sorgusu
+        public static string Rehberid;      // Ana formda seçili kişinin Kimlik'i
+        public static string AdiSoyadi;     // Ana formda seçili kişinin adı soyadı
+        public static string GorusmenotuID; // Açılacak görüşme notunun id'si
+        public static string Parola = "Rehber.Adres.Telefon.Dft"; // Bukalemun'un anahtarı
+    }
+}

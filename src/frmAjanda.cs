@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmAjanda : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmEmailGonder : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmEtiketYazdirma : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmGorusmeNotlari : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmGorusmenotlariBugun : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

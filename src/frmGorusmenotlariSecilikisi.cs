@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmGorusmenotlariSecilikisi : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmGrubu : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmHakkinda : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Rehber
+{
+    public class frmHatirlatmalar : DevComponents.DotNetBar.Office2007Form
+    {
+        public static string HatirlatmaId = "0";
+    }
+}

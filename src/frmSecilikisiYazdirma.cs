@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmSecilikisiYazdirma : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmSifreDegistir : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmSifremiUnuttum : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

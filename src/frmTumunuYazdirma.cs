@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmTumunuYazdirma : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmUlkeSehirkodTelefon : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

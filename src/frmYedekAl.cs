@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmYedekAl : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

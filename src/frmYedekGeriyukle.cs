@@ -1,0 +1,6 @@
+namespace Rehber
+{
+    public class frmYedekGeriyukle : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,98 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Rehber.Tests
+{
+    public class BaslangicTestleri
+    {
+        static readonly string Ini = Path.Combine(Application.StartupPath, "Ayarlar.ini");
+
+        /// <summary>Programın kendisi gibi: Ayarlar.ini'yi okuyan giriş formu açılır (Load).</summary>
+        static frmGiris GirisiAc()
+        {
+            var giris = new frmGiris();
+            Ui.Modal(() => { giris.Show(); Ui.Bekle(1500, () => !Application.OpenForms.OfType<frmPreloader>().Any()); });
+            return giris;
+        }
+
+        static void AgVeritabani(string yol)
+        {
+            File.WriteAllText(Ini, "[Database]\nDurumu=Network\nVeritabani=" + yol + "\n");
+        }
+
+        [Fact]
+        public void Acilis_SplashtanSonraGirisFormu_IlkSifreyiSoyler()
+        {
+            AgVeritabani(Ui.YeniVeritabani());
+            Ui.Mesajlar.Clear();
+            frmGiris giris = GirisiAc();
+            Assert.True(frmPreloader.preloaderbool);
+            Assert.Empty(Application.OpenForms.OfType<frmPreloader>());
+            Assert.Contains(Ui.Mesajlar, m => m.StartsWith("Programa ilk giriş şifreniz 123"));
+            Assert.False(Ui.Al<Label>(giris, "lblSifremiUnuttum").Visible);
+            giris.Dispose();
+        }
+
+        [Fact]
+        public void Giris_YanlisSifreReddedilir_DogruSifreAnaFormuAcar()
+        {
+            AgVeritabani(Ui.YeniVeritabani());
+            frmGiris giris = GirisiAc();
+            TextBox sifre = Ui.Al<TextBox>(giris, "txtSifre");
+            Button tamam = Ui.Al<Button>(giris, "btnTamam");
+            Ui.Mesajlar.Clear();
+            sifre.Text = "1234";
+            Ui.Modal(() => tamam.PerformClick());
+            Assert.Equal("Şifrenizi yanlış girdiniz. Lütfen Tekrar Deneyiniz", Ui.Mesajlar.Single());
+            Assert.Equal("", sifre.Text);
+            Assert.Empty(Application.OpenForms.OfType<frmMain>());
+
+            sifre.Text = "123";
+            Ui.Modal(() => { tamam.PerformClick(); Ui.Bekle(500); });
+            frmMain ana = Application.OpenForms.OfType<frmMain>().Single();
+            Assert.False(giris.Visible);
+            ana.Dispose();
+            giris.Dispose();
+        }
+
+        [Fact]
+        public void EksikVeritabani_YolFormuAcilir_SecimSonrakiAcilistaKullanilir()
+        {
+            string yeni = Ui.YeniVeritabani();
+            AgVeritabani(Path.Combine(Path.GetDirectoryName(yeni), "yok.fkn"));
+            Ui.Mesajlar.Clear();
+            var giris = new frmGiris();
+            Ui.Modal(() => giris.Show(),
+                Ui.Cevap(DialogResult.OK),
+                f =>
+                {
+                    Assert.IsType<frmVeritabaniYolu>(f);
+                    Ui.Al<RadioButton>(f, "rbNetwork").Checked = true;
+                    Ui.Al<TextBox>(f, "txtVeritabani").Text = yeni;
+                    Ui.Modal(() => Ui.Al<Button>(f, "btnKaydet").PerformClick());
+                });
+            Assert.StartsWith("Veritabanı Dosyası bulunamadı", Ui.Mesajlar[0]);
+            giris.Dispose();
+
+            var ayarlar = new iniOkuYaz { iniFile = Ini };
+            Assert.Equal("Network", ayarlar.iniOku("Database", "Durumu"));
+            Assert.Equal(yeni, ayarlar.iniOku("Database", "Veritabani"));
+            frmGiris.OkunanDeger = null;
+            GirisiAc().Dispose();
+            Assert.Equal(yeni, frmGiris.OkunanDeger);
+        }
+
+        [Fact]
+        public void Bukalemun_SifrelenenMetinGeriAcilir()
+        {
+            foreach (bool ozet in new[] { true, false })
+            {
+                string sifreli = Bukalemun.Encrypt("Adres ve Telefon Defteri ğüşiöç", ozet);
+                Assert.NotEqual("Adres ve Telefon Defteri ğüşiöç", sifreli);
+                Assert.Equal("Adres ve Telefon Defteri ğüşiöç", Bukalemun.Decrypt(sifreli, ozet));
+            }
+        }
+    }
+}
