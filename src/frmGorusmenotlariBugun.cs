@@ -1,6 +1,15 @@
+using System;
+
 namespace Rehber
 {
-    public class frmGorusmenotlariBugun : DevComponents.DotNetBar.Office2007Form
+    /// <summary>Bugün tarihli görüşme notları.</summary>
+    public class frmGorusmenotlariBugun : frmGorusmeNotlari
     {
+        public frmGorusmenotlariBugun()
+        {
+            Kosul = " WHERE gorusmetarihi=?";
+            Deger = DateTime.Today.ToShortDateString();
+            Text = "BUGÜNKÜ GÖRÜŞME NOTLARI";
+        }
     }
 }

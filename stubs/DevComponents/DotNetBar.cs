@@ -122,7 +122,7 @@ namespace DevComponents.Editors
     public class ComboItem : Component
     {
         public string Text { get; set; }
-        public override string ToString() { return Text; }
+        public override string ToString() { return Text ?? ""; }
     }
 }
 

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,9 +32,8 @@ namespace Rehber.Tests
         public static string Sql(string sorgu)
         {
             var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + frmGiris.OkunanDeger + "\"")
-            { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false });
-            p.StandardInput.WriteLine(sorgu);
-            p.StandardInput.Close();
+            { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false, StandardOutputEncoding = Encoding.UTF8 });
+            using (var yaz = new StreamWriter(p.StandardInput.BaseStream, new UTF8Encoding(false))) yaz.WriteLine(sorgu);
             string cikti = p.StandardOutput.ReadToEnd().Trim(), hata = p.StandardError.ReadToEnd();
             p.WaitForExit();
             if (hata != "") throw new InvalidOperationException(sorgu + ": " + hata);
