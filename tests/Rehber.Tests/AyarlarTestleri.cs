@@ -12,15 +12,6 @@ namespace Rehber.Tests
     /// </summary>
     public class AyarlarTestleri
     {
-        /// <summary>Programın kendisi gibi: Ayarlar.ini'deki veritabanını okuyan giriş formu açılır (Load).</summary>
-        static frmGiris GirisiAc()
-        {
-            File.WriteAllText(Path.Combine(Application.StartupPath, "Ayarlar.ini"), "[Database]\nDurumu=Network\nVeritabani=" + frmGiris.OkunanDeger + "\n");
-            var giris = new frmGiris();
-            Ui.Modal(() => { giris.Show(); Ui.Bekle(1500, () => !Application.OpenForms.OfType<frmPreloader>().Any()); });
-            return giris;
-        }
-
         [Fact]
         public void Grup_BosAdReddedilir_EklenenSeciliGrupSilinir()
         {
@@ -77,7 +68,8 @@ namespace Rehber.Tests
             Assert.True(frm.IsDisposed);
             Assert.Equal("456|kapi no", Ui.Sql("SELECT sifre, ipucu FROM giris"));
 
-            frmGiris giris = GirisiAc();
+            Ui.AgVeritabani(frmGiris.OkunanDeger);
+            frmGiris giris = Ui.GirisiAc();
             TextBox sifre = Ui.Al<TextBox>(giris, "txtSifre");
             Button tamam = Ui.Al<Button>(giris, "btnTamam");
             Ui.Mesajlar.Clear();
@@ -95,7 +87,8 @@ namespace Rehber.Tests
         {
             Ui.YeniVeritabani();
             Ui.Sql("UPDATE giris SET sifre='456', ipucu='kapi no'");
-            frmGiris giris = GirisiAc();
+            Ui.AgVeritabani(frmGiris.OkunanDeger);
+            frmGiris giris = Ui.GirisiAc();
             Assert.True(Ui.Al<Label>(giris, "lblSifremiUnuttum").Visible);
             Func<string> ipucu = () =>
             {

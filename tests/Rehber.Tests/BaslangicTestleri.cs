@@ -7,27 +7,12 @@ namespace Rehber.Tests
 {
     public class BaslangicTestleri
     {
-        static readonly string Ini = Path.Combine(Application.StartupPath, "Ayarlar.ini");
-
-        /// <summary>Programın kendisi gibi: Ayarlar.ini'yi okuyan giriş formu açılır (Load).</summary>
-        static frmGiris GirisiAc()
-        {
-            var giris = new frmGiris();
-            Ui.Modal(() => { giris.Show(); Ui.Bekle(1500, () => !Application.OpenForms.OfType<frmPreloader>().Any()); });
-            return giris;
-        }
-
-        static void AgVeritabani(string yol)
-        {
-            File.WriteAllText(Ini, "[Database]\nDurumu=Network\nVeritabani=" + yol + "\n");
-        }
-
         [Fact]
         public void Acilis_SplashtanSonraGirisFormu_IlkSifreyiSoyler()
         {
-            AgVeritabani(Ui.YeniVeritabani());
+            Ui.AgVeritabani(Ui.YeniVeritabani());
             Ui.Mesajlar.Clear();
-            frmGiris giris = GirisiAc();
+            frmGiris giris = Ui.GirisiAc();
             Assert.True(frmPreloader.preloaderbool);
             Assert.Empty(Application.OpenForms.OfType<frmPreloader>());
             Assert.Contains(Ui.Mesajlar, m => m.StartsWith("Programa ilk giriş şifreniz 123"));
@@ -38,8 +23,8 @@ namespace Rehber.Tests
         [Fact]
         public void Giris_YanlisSifreReddedilir_DogruSifreAnaFormuAcar()
         {
-            AgVeritabani(Ui.YeniVeritabani());
-            frmGiris giris = GirisiAc();
+            Ui.AgVeritabani(Ui.YeniVeritabani());
+            frmGiris giris = Ui.GirisiAc();
             TextBox sifre = Ui.Al<TextBox>(giris, "txtSifre");
             Button tamam = Ui.Al<Button>(giris, "btnTamam");
             Ui.Mesajlar.Clear();
@@ -61,7 +46,7 @@ namespace Rehber.Tests
         public void EksikVeritabani_YolFormuAcilir_SecimSonrakiAcilistaKullanilir()
         {
             string yeni = Ui.YeniVeritabani();
-            AgVeritabani(Path.Combine(Path.GetDirectoryName(yeni), "yok.fkn"));
+            Ui.AgVeritabani(Path.Combine(Path.GetDirectoryName(yeni), "yok.fkn"));
             Ui.Mesajlar.Clear();
             var giris = new frmGiris();
             Ui.Modal(() => giris.Show(),
@@ -76,11 +61,11 @@ namespace Rehber.Tests
             Assert.StartsWith("Veritabanı Dosyası bulunamadı", Ui.Mesajlar[0]);
             giris.Dispose();
 
-            var ayarlar = new iniOkuYaz { iniFile = Ini };
+            var ayarlar = new iniOkuYaz { iniFile = Path.Combine(Application.StartupPath, "Ayarlar.ini") };
             Assert.Equal("Network", ayarlar.iniOku("Database", "Durumu"));
             Assert.Equal(yeni, ayarlar.iniOku("Database", "Veritabani"));
             frmGiris.OkunanDeger = null;
-            GirisiAc().Dispose();
+            Ui.GirisiAc().Dispose();
             Assert.Equal(yeni, frmGiris.OkunanDeger);
         }
 

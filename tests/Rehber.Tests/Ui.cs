@@ -29,6 +29,20 @@ namespace Rehber.Tests
             return frmGiris.OkunanDeger;
         }
 
+        /// <summary>Ayarlar.ini (programın klasöründe) veritabanı olarak bu dosyayı göstersin (Network).</summary>
+        public static void AgVeritabani(string yol)
+        {
+            File.WriteAllText(Path.Combine(Application.StartupPath, "Ayarlar.ini"), "[Database]\nDurumu=Network\nVeritabani=" + yol + "\n");
+        }
+
+        /// <summary>Programın kendisi gibi: Ayarlar.ini'yi okuyan giriş formu açılır (Load), açılış ekranı kapanır.</summary>
+        public static frmGiris GirisiAc()
+        {
+            var giris = new frmGiris();
+            Modal(() => { giris.Show(); Bekle(1500, () => !Application.OpenForms.OfType<frmPreloader>().Any()); });
+            return giris;
+        }
+
         public static string Sql(string sorgu)
         {
             var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + frmGiris.OkunanDeger + "\"")
