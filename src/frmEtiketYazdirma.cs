@@ -1,6 +1,26 @@
+using System.Data.OleDb;
+using CrystalDecisions.CrystalReports.Engine;
+
 namespace Rehber
 {
-    public class frmEtiketYazdirma : DevComponents.DotNetBar.Office2007Form
+    /// <summary>
+    /// Tüm kişilerin adres etiketlerinin baskı önizlemesi (crEtiket: adi, soyadi, evadresi).
+    /// </summary>
+    public class frmEtiketYazdirma : frmTumunuYazdirma
     {
+        public frmEtiketYazdirma()
+        {
+            this.Text = "ETİKET YAZDIR";
+        }
+
+        protected override ReportClass Rapor()
+        {
+            return new crEtiket();
+        }
+
+        protected override OleDbDataAdapter Sorgu(OleDbConnection baglanti)
+        {
+            return new OleDbDataAdapter("SELECT adi, soyadi, evadresi FROM kisiler ORDER BY adi", baglanti);
+        }
     }
 }
