@@ -164,7 +164,8 @@ namespace Rehber.Tests
                 File.Copy(Path.Combine(Ui.Kok, "../../../../../bin/Debug/net48/AjandaPro.exe"), exe);
             int[] onceki = AjandaProlar();
             var ana = new frmMain();
-            Ui.Cagir(ana, "bbAjandapro_Click", null, null);
+            Ui.Modal(() => ana.Show());
+            Ui.Al<Button>(ana, "bbAjandapro").PerformClick();
             Ui.Bekle(10000, () => AjandaProlar().Except(onceki).Any());
             int[] yeni = AjandaProlar().Except(onceki).ToArray();
             foreach (int id in yeni) Process.GetProcessById(id).Kill();

@@ -36,6 +36,48 @@ namespace Rehber.Tests
                 .Select(r => r.Cells["adi"].Value + " " + r.Cells["soyadi"].Value + " " + r.Cells["email"].Value).ToArray();
         }
 
+        /// <summary>Ana pencerede (hazirla ile seçim ya da arama yapılıp) düğmeyle kişiler Outlook'a eklenir; Outlook Kişileri penceresindeki liste döner.</summary>
+        static string[] AnaPenceredenOutlooka(string dugme, Action<frmMain> hazirla)
+        {
+            Ui.YeniVeritabani();
+            Ui.Sql("INSERT INTO kisiler(adi,soyadi,email) VALUES('Cem','Demir','cem@ornek.com'),('Ali','Yilmaz','ali@ornek.com'),('Busra','Kaya','busra@ornek.com');");
+            OutlookHazirla();
+            var ana = new frmMain();
+            ana.Show();
+            hazirla(ana);
+            Ui.Mesajlar.Clear();
+            Ui.Modal(() => Ui.Al<Button>(ana, dugme).PerformClick(), Ui.Cevap(DialogResult.Yes));
+            Assert.Contains("başarıyla Outlook'a eklendi.", Ui.Mesajlar.Last());
+            string[] liste = null;
+            Ui.Modal(() => Ui.Al<Button>(ana, "btnOutlookkisiIslemleri").PerformClick(), f => { liste = OutlookListesi((frmOutlookKisiler)f); f.Close(); });
+            ana.Dispose();
+            return liste;
+        }
+
+        [Fact]
+        public void Outlooka_SeciliKisiEklenir()
+        {
+            Assert.Equal(new[] { "Busra Kaya busra@ornek.com" }, AnaPenceredenOutlooka("btnSecilikisiOutlookEkle", ana =>
+            {
+                var liste = Ui.Al<DataGridView>(ana, "dataGridView");
+                liste.CurrentCell = liste.Rows[1].Cells["adi"];
+                Ui.Cagir(ana, "dataGridView_Click", liste, EventArgs.Empty);
+            }));
+        }
+
+        [Fact]
+        public void Outlooka_ListelenenKisilerEklenir()
+        {
+            Assert.Equal(new[] { "Cem Demir cem@ornek.com" }, AnaPenceredenOutlooka("btnListeyiOutllokaEkle", ana => Ui.Al<TextBox>(ana, "txtArananbilgi").Text = "c"));
+        }
+
+        [Fact]
+        public void Outlooka_TumKisilerEklenir()
+        {
+            Assert.Equal(new[] { "Ali Yilmaz ali@ornek.com", "Busra Kaya busra@ornek.com", "Cem Demir cem@ornek.com" },
+                AnaPenceredenOutlooka("btnTumkisileriOutlookaEkle", ana => Ui.Al<TextBox>(ana, "txtArananbilgi").Text = "c"));
+        }
+
         [Fact]
         public void OutlookKisileri_TumuProgramaAktarilir()
         {
