@@ -1,6 +1,6 @@
 // Stand-in for System.Data.OleDb (no Jet engine here): a Jet connection string opens the SQLite file named by
-// Data Source through Mono.Data.Sqlite (? and @name bind by position, LIKE ignores case as Jet does, Turkish
-// letters too); an Excel connection reads the workbook with ExcelDataReader. Only the members the program calls.
+// Data Source through Mono.Data.Sqlite (? and @name bind by position, LIKE and ORDER BY ignore case and sort
+// Turkish letters as Jet does); an Excel connection reads the workbook with ExcelDataReader. Only the members the program calls.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -13,7 +13,7 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         internal SqliteConnection sc;
-        static OleDbConnection() { SqliteFunction.RegisterFunction(typeof(JetLike)); }
+        static OleDbConnection() { SqliteFunction.RegisterFunction(typeof(JetLike)); SqliteFunction.RegisterFunction(typeof(JetSira)); }
         public OleDbConnection() { }
         public OleDbConnection(string baglanti) { ConnectionString = baglanti; }
         public string ConnectionString { get; set; }
@@ -61,12 +61,13 @@ namespace System.Data.OleDb
         public string CommandText { get; set; }
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
 
-        // ? and @name outside quoted literals become @p0, @p1, ... in order
+        // ? and @name outside quoted literals become @p0, @p1, ... in order; each ORDER BY term sorts as Jet (JetSira)
         internal SqliteCommand Hazirla()
         {
             SqliteCommand k = baglanti.sc.CreateCommand();
             int n = 0;
-            k.CommandText = Regex.Replace(CommandText, @"'[^']*'|""[^""]*""|\?|@\w+", m => m.Value[0] == '?' || m.Value[0] == '@' ? "@p" + n++ : m.Value);
+            string sorgu = Regex.Replace(CommandText, @"(?<=\bORDER BY\s.*)\b(?!(?:ASC|DESC)\b)[\w.]+", "$0 COLLATE JETSIRA", RegexOptions.IgnoreCase);
+            k.CommandText = Regex.Replace(sorgu, @"'[^']*'|""[^""]*""|\?|@\w+", m => m.Value[0] == '?' || m.Value[0] == '@' ? "@p" + n++ : m.Value);
             for (int i = 0; i < Parameters.Count; i++) k.Parameters.AddWithValue("@p" + i, Parameters[i].Value ?? DBNull.Value);
             return k;
         }
@@ -132,7 +133,7 @@ namespace System.Data.OleDb
     [SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
     class JetLike : SqliteFunction
     {
-        static readonly CultureInfo tr = new CultureInfo("tr-TR");
+        internal static readonly CultureInfo tr = new CultureInfo("tr-TR");
 
         // SQLite calls like(pattern, text)
         public override object Invoke(object[] a)
@@ -141,5 +142,12 @@ namespace System.Data.OleDb
             string desen = "^" + Regex.Escape(Convert.ToString(a[0]).ToLower(tr)).Replace("%", ".*").Replace("_", ".") + "$";
             return Regex.IsMatch(Convert.ToString(a[1]).ToLower(tr), desen, RegexOptions.Singleline) ? 1 : 0;
         }
+    }
+
+    // Jet sorts alphabetically for the locale and ignores case
+    [SqliteFunction(Name = "JETSIRA", FuncType = FunctionType.Collation)]
+    class JetSira : SqliteFunction
+    {
+        public override int Compare(string x, string y) { return string.Compare(x, y, JetLike.tr, CompareOptions.IgnoreCase); }
     }
 }

@@ -118,13 +118,15 @@ namespace Rehber.Tests
         [Fact]
         public void Arama_BastanVeIcindenAranir()
         {
-            frmMain ana = Ac("INSERT INTO kisiler (adi,soyadi) VALUES ('Ali','Can'),('Nalan','Ak'),('Cem','Alkan');");
+            frmMain ana = Ac("INSERT INTO kisiler (adi,soyadi) VALUES ('Ali','Can'),('Nalan','Ak'),('Cem','Alkan'),('şule','Er'),('İsmail','Su'),('Çağla','Ok');");
             Assert.Equal("Adı", Metin(ana, "arama"));
             Al<TextBox>(ana, "txtArananbilgi").Text = "al";
             Assert.Equal(new[] { "Ali" }, Liste(ana));
             Al<RadioButton>(ana, "rbDetayliarama").Checked = true;
             Assert.Equal(new[] { "Ali", "Nalan" }, Liste(ana));
             Assert.Equal("2", Metin(ana, "lblListelenenkayitsayisi"));
+            Al<TextBox>(ana, "txtArananbilgi").Text = "";
+            Assert.Equal(new[] { "Ali", "Cem", "Çağla", "İsmail", "Nalan", "şule" }, Liste(ana));
             Kapat(ana);
         }
 
@@ -160,7 +162,7 @@ namespace Rehber.Tests
         [Fact]
         public void YeniKisi_GrubuVeResmiyleKaydedilir_AdsizUyarir()
         {
-            frmMain ana = Ac("INSERT INTO gruplar (grup) VALUES ('Aile');");
+            frmMain ana = Ac("INSERT INTO gruplar (grup) VALUES ('Aile'),('İş');");
             Tikla(ana, "btnYeni");
             Ui.Mesajlar.Clear();
             Ui.Modal(() => Tikla(ana, "btnKaydet"));
@@ -170,15 +172,20 @@ namespace Rehber.Tests
             Al<TextBox>(ana, "txtAdi").Text = "Ayşe";
             Al<TextBox>(ana, "txtSoyadi").Text = "Demir";
             Al<TextBox>(ana, "txtEkbilgiler").Text = "komşu";
-            Al<ComboBox>(ana, "cmbGrubu").SelectedIndex = 0;
+            Al<ComboBox>(ana, "cmbGrubu").SelectedIndex = 1;
             Al<OpenFileDialog>(ana, "ofdResim").FileName = Resim("ayse.jpg", 20, 25);
             Ui.Modal(() => Tikla(ana, "btnresimyukle"), Dosyayi_Ac);
             Ui.Modal(() => Tikla(ana, "btnKaydet"));
-            Assert.Equal("Ayşe|Demir|komşu|1|ayse.jpg", Ui.Sql("SELECT adi,soyadi,ekbilgiler,grupadi,resim FROM kisiler"));
+            Assert.Equal("Ayşe|Demir|komşu|2|ayse.jpg", Ui.Sql("SELECT adi,soyadi,ekbilgiler,grupadi,resim FROM kisiler"));
             Assert.True(File.Exists(Path.Combine(frmGiris.bulunduguklasor, "Resimler", "ayse.jpg")));
             Assert.Equal(new[] { "Ayşe" }, Liste(ana));
             Assert.Equal("1", Metin(ana, "lblToplamkayitsayisi"));
-            Assert.Equal("Aile", Metin(ana, "cmbGrubu"));
+            Assert.Equal("İş", Metin(ana, "cmbGrubu"));
+
+            Tikla(ana, "btnYeni");
+            Al<TextBox>(ana, "txtAdi").Text = "Can";
+            Tikla(ana, "btnKaydet");
+            Assert.Equal("", Ui.Sql("SELECT grupadi FROM kisiler WHERE adi='Can'"));
             Kapat(ana);
         }
 

@@ -13,7 +13,7 @@ namespace Rehber.Tests
     public class AraclarTestleri
     {
         [Fact]
-        public void Doviz_UsdEurVeSecilenKurDosyaTarihiyle_DosyadaOlmayanKurHataVerir()
+        public void Doviz_UsdEurVeSunulanHerKurDosyaTarihiyle_KurSecilmedenHataVerir()
         {
             Ui.YeniVeritabani();
             var frm = new frmDovizBilgileri();
@@ -27,15 +27,21 @@ namespace Rehber.Tests
 
             ComboBox kurlar = Ui.Al<ComboBox>(frm, "cmbKurlar");
             Button getir = Ui.Al<Button>(frm, "btnDigerGetir");
+            Ui.Mesajlar.Clear();
+            Ui.Modal(() => getir.PerformClick());
+            Assert.StartsWith("Bir hata oluştu. Sebebi : ", Ui.Mesajlar.Single());
             kurlar.SelectedItem = "GBP";
             getir.PerformClick();
             Assert.Equal(64.4820m + " TL", Ui.Al<Label>(frm, "lblDigerBuy").Text);
             Assert.Equal(64.8181m + " TL", Ui.Al<Label>(frm, "lblDigerSell").Text);
 
-            kurlar.SelectedItem = "KWD";
             Ui.Mesajlar.Clear();
-            Ui.Modal(() => getir.PerformClick());
-            Assert.StartsWith("Bir hata oluştu. Sebebi : KWD", Ui.Mesajlar.Single());
+            foreach (string kod in Currency.DovizIslemleri.KurKodlariniVer)
+            {
+                kurlar.SelectedItem = kod;
+                Ui.Modal(() => getir.PerformClick());
+            }
+            Assert.Empty(Ui.Mesajlar);
             frm.Dispose();
         }
 

@@ -74,11 +74,14 @@ namespace Rehber.Tests
         public void NotEkle_KisiYokken_Uyarir()
         {
             Ui.YeniVeritabani();
-            KisiSec(null, null);
+            var ana = new frmMain();
+            ana.Show();
             Ui.Mesajlar.Clear();
-            Ui.Modal(() => new frmGorusmeNotuEkle().ShowDialog());
+            Ui.Modal(() => Ui.Al<Button>(ana, "bbGorusmenotuEkle").PerformClick());
             Assert.Contains("Programda hiç kişi kaydı yok. Lütfen prgrama kişi kaydetip tekrar deneyiniz", Ui.Mesajlar);
             Assert.Equal("", Ui.Sql("SELECT * FROM gorusmenotlari;"));
+            frmMain.YedeklemeGosterilsinmi = false;
+            ana.Dispose();
         }
 
         [Fact]

@@ -120,7 +120,7 @@ namespace Rehber.Tests
         [InlineData("rbTumkisiler", "Ali\tali@ornek.com|Busra\t|Cem\tcem@ornek.com")]
         [InlineData("rbSecilikisi", "Busra\t")]
         [InlineData("rbListeyigonder", "Cem\tcem@ornek.com")]
-        [InlineData("rbGrupgonder", "Busra\t|Cem\tcem@ornek.com")]
+        [InlineData("rbGrupgonder", "Ali\tali@ornek.com")]
         public void ExceleAktar_SecilenAlanlarBasliklariyla(string secim, string satirlar)
         {
             Ui.YeniVeritabani();
@@ -130,7 +130,7 @@ namespace Rehber.Tests
             var f = new frmExceleAktar();
             f.Show();
             Ui.Al<RadioButton>(f, secim).Checked = true;
-            Ui.Al<ComboBox>(f, "cmbGrupgonder").SelectedIndex = 1; // Is
+            Ui.Al<ComboBox>(f, "cmbGrupgonder").SelectedIndex = 0; // Aile, listenin ilki
             Ui.Al<CheckBox>(f, "cbAdi").Checked = true;
             Ui.Al<CheckBox>(f, "cbEmail").Checked = true;
             File.Delete(ExcelDosyasi);

@@ -72,8 +72,8 @@ namespace Rehber
         private void kayit_goster()
         {
             kutulari_temizle();
-            OrtakIslemler.Rehberid = "";
-            OrtakIslemler.AdiSoyadi = "";
+            OrtakIslemler.Rehberid = null;
+            OrtakIslemler.AdiSoyadi = null;
             if (dataGridView.CurrentRow == null)
                 return;
             DataRowView satir = (DataRowView)dataGridView.CurrentRow.DataBoundItem;
@@ -93,6 +93,8 @@ namespace Rehber
         {
             foreach (TextBox kutu in kutular)
                 kutu.Text = "";
+            // bağlı listede -1 bir kez ilk gruba düşebilir, ikincisi seçimi kaldırır
+            cmbGrubu.SelectedIndex = -1;
             cmbGrubu.SelectedIndex = -1;
             cmbGrubu.Text = "";
             ResimAdi = "";
@@ -172,7 +174,7 @@ namespace Rehber
 
         private bool SeciliKisiVarmi()
         {
-            if (OrtakIslemler.Rehberid != "")
+            if (OrtakIslemler.Rehberid != null)
                 return true;
             MessageBoxEx.Show("Lütfen listeden bir kişi seçiniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return false;

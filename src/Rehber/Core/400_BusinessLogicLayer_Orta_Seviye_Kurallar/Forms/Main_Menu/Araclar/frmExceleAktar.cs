@@ -228,6 +228,7 @@ namespace Rehber
                 cmbGrupgonder.DataSource = dt;
                 cmbGrupgonder.DisplayMember = "grup";
                 cmbGrupgonder.ValueMember = "id";
+                cmbGrupgonder.SelectedIndex = -1;
                 cmbGrupgonder.Text = "Tüm Gruplar";
             }
             catch (Exception hata)
