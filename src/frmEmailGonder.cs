@@ -1,7 +1,6 @@
 namespace Rehber
 {
     using System;
-    using System.Data.OleDb;
     using System.Drawing;
     using System.Net;
     using System.Net.Mail;
@@ -31,22 +30,6 @@ namespace Rehber
         public frmEmailGonder()
         {
             InitializeComponent();
-        }
-
-        private void frmEmailGonder_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + frmGiris.OkunanDeger + ";Jet OLEDB:Database Password='DB_PASSWORD'");
-                OleDbCommand komut = new OleDbCommand("SELECT email FROM kisiler WHERE Kimlik = ?", baglanti);
-                komut.Parameters.AddWithValue("?", OrtakIslemler.Rehberid);
-                baglanti.Open();
-                txtKime.Text = Convert.ToString(komut.ExecuteScalar());
-                baglanti.Close();
-            }
-            catch
-            {
-            }
         }
 
         private void btnGonder_Click(object sender, EventArgs e)
@@ -235,7 +218,6 @@ namespace Rehber
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "E-MAİL GÖNDER";
-            this.Load += new EventHandler(this.frmEmailGonder_Load);
             this.ResumeLayout(false);
         }
     }

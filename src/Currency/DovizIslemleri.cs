@@ -11,7 +11,7 @@ namespace Currency
     public class DovizIslemleri
     {
         public enum KurKodu { USD, AUD, DKK, EUR, GBP, CHF, SEK, CAD, KWD, NOK, SAR, JPY, BGN, RON, RUB, CNY, PKR, QAR, KRW, AZN, AED, XDR }
-        public enum Tur { ForexBuying, ForexSelling, BanknoteBuying, BanknoteSelling }
+        public enum Tur { ForexBuying, ForexSelling }
         public static readonly string[] KurKodlariniVer = Enum.GetNames(typeof(KurKodu));
 
         private XmlDocument kurlar = new XmlDocument();

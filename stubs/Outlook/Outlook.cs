@@ -55,12 +55,10 @@ namespace Microsoft.Office.Interop.Outlook
         public string FirstName, LastName, Email1Address, Profession, BusinessAddress, BusinessFaxNumber, BusinessTelephoneNumber,
             CompanyName, HomeAddress, HomeTelephoneNumber, IMAddress, MobileTelephoneNumber, NickName, WebPage;
         public DateTime Birthday = new DateTime(4501, 1, 1);
-        public bool HasPicture;
 
         public void AddPicture(string yol)
         {
             if (!File.Exists(yol)) throw new FileNotFoundException("Resim bulunamadı", yol);
-            HasPicture = true;
         }
 
         public void Save()

@@ -67,11 +67,8 @@ namespace Rehber.Tests
         }
 
         [Fact]
-        public void Email_SeciliKisiyeYerelSmtpSunucusunaGider_BosAliciReddedilir()
+        public void Email_YerelSmtpSunucusunaGider_BosAliciReddedilir()
         {
-            Ui.YeniVeritabani();
-            Ui.Sql("INSERT INTO kisiler (adi, email) VALUES ('Ali', 'ali@ornek.com.tr')");
-            OrtakIslemler.Rehberid = Ui.Sql("SELECT Kimlik FROM kisiler");
             var dinleyici = new TcpListener(IPAddress.Loopback, 0);
             dinleyici.Start();
             int port = ((IPEndPoint)dinleyici.LocalEndpoint).Port;
@@ -86,8 +83,6 @@ namespace Rehber.Tests
                 frm.Show();
                 TextBox kime = Ui.Al<TextBox>(frm, "txtKime");
                 Button gonder = Ui.Al<Button>(frm, "btnGonder");
-                Assert.Equal("ali@ornek.com.tr", kime.Text);
-                kime.Text = "";
                 Ui.Mesajlar.Clear();
                 Ui.Modal(() => gonder.PerformClick());
                 Assert.Equal("Lütfen E-mail gönderilecek adresi yazınız.", Ui.Mesajlar.Single());

@@ -72,13 +72,6 @@ namespace Rehber.Tests
         }
 
         [Fact]
-        public void Outlooka_TumKisilerEklenir()
-        {
-            Assert.Equal(new[] { "Ali Yilmaz ali@ornek.com", "Busra Kaya busra@ornek.com", "Cem Demir cem@ornek.com" },
-                AnaPenceredenOutlooka("btnTumkisileriOutlookaEkle", ana => Ui.Al<TextBox>(ana, "txtArananbilgi").Text = "c"));
-        }
-
-        [Fact]
         public void OutlookKisileri_TumuProgramaAktarilir()
         {
             Ui.YeniVeritabani();

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -41,6 +40,7 @@ namespace Rehber
             return new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + frmGiris.OkunanDeger + ";Jet OLEDB:Database Password='" + VeritabaniSifresi + "'");
         }
 
+        // SELECT tek değer döndürür; INSERT, UPDATE ve DELETE ExecuteNonQuery ile yazılır
         private object Sorgu(string sorgu, params object[] degerler)
         {
             OleDbConnection baglanti = Baglanti();
@@ -48,7 +48,7 @@ namespace Rehber
             foreach (object deger in degerler)
                 komut.Parameters.AddWithValue("?", deger);
             baglanti.Open();
-            object sonuc = komut.ExecuteScalar();
+            object sonuc = sorgu.StartsWith("SELECT") ? komut.ExecuteScalar() : komut.ExecuteNonQuery();
             baglanti.Close();
             return sonuc;
         }
@@ -154,13 +154,13 @@ namespace Rehber
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            kisiyi_yaz("INSERT INTO kisiler (" + string.Join(",", sutunlar) + ",grupadi,resim) VALUES (" + new string('?', sutunlar.Length + 2).Replace("?", "?,").TrimEnd(',') + ")");
+            kisiyi_yaz("INSERT INTO kisiler (adi,soyadi,takmaadi,ceptel1,ceptel2,evtel,istel,faxno,email,firma,meslegi,tckimlik,dogumtarihi,memleketi,sigortano,bankahesapno,msnadresi,websitesi,evadresi,isadresi,ekbilgiler,grupadi,resim) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)");
         }
 
         private void btnGuncelle_Click(object sender, EventArgs e)
         {
             if (SeciliKisiVarmi())
-                kisiyi_yaz("UPDATE kisiler SET " + string.Join("=?,", sutunlar) + "=?,grupadi=?,resim=? WHERE Kimlik=?", OrtakIslemler.Rehberid);
+                kisiyi_yaz("UPDATE kisiler SET adi=?,soyadi=?,takmaadi=?,ceptel1=?,ceptel2=?,evtel=?,istel=?,faxno=?,email=?,firma=?,meslegi=?,tckimlik=?,dogumtarihi=?,memleketi=?,sigortano=?,bankahesapno=?,msnadresi=?,websitesi=?,evadresi=?,isadresi=?,ekbilgiler=?,grupadi=?,resim=? WHERE Kimlik=?", OrtakIslemler.Rehberid);
         }
 
         private void btnSil_Click(object sender, EventArgs e)
