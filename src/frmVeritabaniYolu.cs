@@ -17,7 +17,6 @@ namespace Rehber
         private DevComponents.DotNetBar.ButtonX btnKaydet;
         private DevComponents.DotNetBar.ButtonX btnCikis;
         private System.Windows.Forms.OpenFileDialog ofdVeritabani;
-        private System.ComponentModel.IContainer components = null;
 
         public frmVeritabaniYolu()
         {
@@ -70,15 +69,6 @@ namespace Rehber
         private void btnCikis_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

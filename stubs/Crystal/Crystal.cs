@@ -2,7 +2,6 @@
 // SetDataSource, and CrystalReportViewer shows the report's name and its data rows in a grid. The .rpt layouts are not rebuilt.
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -74,12 +73,9 @@ namespace CrystalDecisions.Windows.Forms
             set
             {
                 rapor = value;
-                var r = value as ReportDocument;
-                if (r == null) return;
-                var rc = r as ReportClass;
-                Baslik.Text = rc != null && rc.ResourceName != null ? Path.GetFileNameWithoutExtension(rc.ResourceName) : r.GetType().Name;
-                var ds = r.DataSource as DataSet;
-                Tablo.DataSource = ds != null ? ds.Tables[0] : r.DataSource;
+                var r = (ReportClass)value;
+                Baslik.Text = Path.GetFileNameWithoutExtension(r.ResourceName);
+                Tablo.DataSource = r.DataSource;
             }
         }
     }
