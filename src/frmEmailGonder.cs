@@ -42,12 +42,14 @@ namespace Rehber
             }
             try
             {
-                MailMessage eposta = new MailMessage(txtKullanici.Text, txtKime.Text, txtKonu.Text, txtMesaj.Text);
-                SmtpClient smtp = new SmtpClient(txtSunucu.Text, Convert.ToInt32(txtPort.Text));
-                smtp.EnableSsl = chbSsl.Checked;
-                if (txtSifre.Text != "")
-                    smtp.Credentials = new NetworkCredential(txtKullanici.Text, txtSifre.Text);
-                smtp.Send(eposta);
+                using (MailMessage eposta = new MailMessage(txtKullanici.Text, txtKime.Text, txtKonu.Text, txtMesaj.Text))
+                using (SmtpClient smtp = new SmtpClient(txtSunucu.Text, Convert.ToInt32(txtPort.Text)))
+                {
+                    smtp.EnableSsl = chbSsl.Checked;
+                    if (txtSifre.Text != "")
+                        smtp.Credentials = new NetworkCredential(txtKullanici.Text, txtSifre.Text);
+                    smtp.Send(eposta);
+                }
                 MessageBox.Show("E-mail " + txtKime.Text + " adresine gönderildi.", "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception hata)

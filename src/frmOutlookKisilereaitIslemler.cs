@@ -60,8 +60,14 @@ namespace Rehber
                 komut.Parameters.AddWithValue("@msnadresi", Kes(msn, 100));
                 komut.Parameters.AddWithValue("@takmaadi", Kes(takmaadi, 100));
                 baglanti.Open();
-                komut.ExecuteNonQuery();
-                baglanti.Close();
+                try
+                {
+                    komut.ExecuteNonQuery();
+                }
+                finally
+                {
+                    baglanti.Close();
+                }
                 MessageBox.Show(adi + " " + soyadi + " kişisi başarıyla Adres ve Telefon Defteri Programına eklendi.", "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)

@@ -32,10 +32,12 @@ namespace Rehber
                 Folder_Contacts = outlookObj.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts);
                 OutlookItems = Folder_Contacts.Items;
                 ResetDatagridview(dgvOutlookkisiler);
-                for (int i = 0; i < OutlookItems.Count; i++)
+                for (int j = 0; j < OutlookItems.Count; j++)
                 {
-                    Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[i + 1];
-                    dgvOutlookkisiler.Rows.Add();                
+                    Microsoft.Office.Interop.Outlook.ContactItem contact = OutlookItems[j + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
+                    if (contact == null) continue; // dağıtım listesi gibi kişi olmayan öğeler listelenmez
+                    int i = dgvOutlookkisiler.Rows.Add();
+                    dgvOutlookkisiler.Rows[i].Tag = contact; // sıralanınca da satırın kişisi
                     if (contact.FirstName != null)
                     {
                         dgvOutlookkisiler.Rows[i].Cells["adi"].Value = contact.FirstName;
@@ -111,7 +113,7 @@ namespace Rehber
             if (dgvOutlookkisiler.SelectedRows.Count > 0)
             {
                 int secilensatir = dgvOutlookkisiler.SelectedRows[0].Index;
-                Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[secilensatir + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
+                Microsoft.Office.Interop.Outlook.ContactItem contact = dgvOutlookkisiler.Rows[secilensatir].Tag as Microsoft.Office.Interop.Outlook.ContactItem;
                 KisilereaitislemlerFormunuac(contact);
             }
             else
@@ -124,7 +126,7 @@ namespace Rehber
         {
             if(e.RowIndex!=-1)
             {
-                 Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[e.RowIndex + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
+                 Microsoft.Office.Interop.Outlook.ContactItem contact = dgvOutlookkisiler.Rows[e.RowIndex].Tag as Microsoft.Office.Interop.Outlook.ContactItem;
                  KisilereaitislemlerFormunuac(contact);
             }
         }
@@ -143,7 +145,8 @@ namespace Rehber
                     progressBar.Maximum = OutlookItems.Count;
                     for (int i = 0; i < OutlookItems.Count; i++)
                     {
-                        Microsoft.Office.Interop.Outlook.ContactItem contact = (Microsoft.Office.Interop.Outlook.ContactItem)OutlookItems[i + 1];
+                        Microsoft.Office.Interop.Outlook.ContactItem contact = OutlookItems[i + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
+                        if (contact == null) continue; // kişi olmayan öğeler (dağıtım listesi) aktarılmaz
                         string ilkBolum2 = frmGiris.OkunanDeger;
                         OleDbConnection baglanti2 = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + ilkBolum2 + ";Jet OLEDB:Database Password='<db-password>'");
                         string sorgu2 = "INSERT INTO kisiler(adi,soyadi,ceptel1,evtel,istel,faxno,meslegi,firma,dogumtarihi,email,websitesi,evadresi,isadresi,msnadresi,takmaadi)VALUES(@adi,@soyadi,@ceptel1,@evtel,@istel,@faxno,@meslegi,@firma,@dogumtarihi,@email,@websitesi,@evadresi,@isadresi,@msnadresi,@takmaadi)";
@@ -239,15 +242,23 @@ namespace Rehber
                             komut2.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString());
                         else
                         komut2.Parameters.AddWithValue("@takmaadi", "");
-                        baglanti2.Open();
-                        komut2.ExecuteNonQuery();
-                        komut2.Dispose();
-                        baglanti2.Close();
-                        baglanti2.Dispose();
+                        try
+                        {
+                            baglanti2.Open();
+                            komut2.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            komut2.Dispose();
+                            baglanti2.Close();
+                            baglanti2.Dispose();
+                        }
                         Application.DoEvents();
                         progressBar.Value = i + 1;
                         int Yuzde2 = (int)((Convert.ToDouble(progressBar.Value) / Convert.ToDouble(progressBar.Maximum)) * 100);
-                        progressBar.CreateGraphics().DrawString(Yuzde2.ToString() + "%", new Font("Arial", (float)8.25, FontStyle.Regular), Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
+                        using (Graphics cizim = progressBar.CreateGraphics())
+                        using (Font yazi = new Font("Arial", (float)8.25, FontStyle.Regular))
+                            cizim.DrawString(Yuzde2.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
                     }
                     progressBar.Visible = false;
                     MessageBox.Show("Outlooktaki tüm kişiler başarıyla Adres ve Telefon Defteri Programına aktarıldı.", "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -29,7 +29,7 @@ namespace Currency
         public decimal TlKarsiligi(string kod, Tur tur)
         {
             XmlNode deger = kurlar.SelectSingleNode("/Tarih_Date/Currency[@CurrencyCode='" + kod + "']/" + tur);
-            if (deger == null)
+            if (deger == null || deger.InnerText == "")
                 throw new Exception(kod + " kuru merkez bankası bilgilerinde yok.");
             return decimal.Parse(deger.InnerText, CultureInfo.InvariantCulture);
         }

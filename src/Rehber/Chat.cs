@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using DevComponents.DotNetBar;
-using System.Threading;
 
 namespace Rehber
 {
@@ -33,9 +32,8 @@ namespace Rehber
         {
             String dosyayolu = frmGiris.bulunduguklasor + @"\Chat.txt";
             FileInfo dosyaAdi = new FileInfo(dosyayolu);
-            StreamWriter yaz = dosyaAdi.AppendText();
-            yaz.WriteLine(deger);
-            yaz.Close();
+            using (StreamWriter yaz = dosyaAdi.AppendText())
+                yaz.WriteLine(deger);
         }
 
         private void frmChat_Load(object sender, EventArgs e)
@@ -51,7 +49,15 @@ namespace Rehber
             {
                 if (txtMesaj.Text != string.Empty)
                 {
-                    MesajYolla(txtNick.Text + " >> " + txtMesaj.Text);
+                    try
+                    {
+                        MesajYolla(txtNick.Text + " >> " + txtMesaj.Text);
+                        txtMesaj.Text = "";
+                    }
+                    catch (Exception hata)
+                    {
+                        MessageBox.Show("Mesajınız gönderilemedi. Sebebi : " + hata.Message);
+                    }
                 }
                 else
                 {
@@ -100,16 +106,16 @@ namespace Rehber
                         timer2.Start();
                     }
                     lbMesajlar.Items.Clear();
-                    StreamReader oku = new StreamReader(dosyayolu);
-                    string satir;
-                    while ((satir = oku.ReadLine()) != null)
+                    using (StreamReader oku = new StreamReader(dosyayolu))
                     {
-                        lbMesajlar.Items.Add(satir);
+                        string satir;
+                        while ((satir = oku.ReadLine()) != null)
+                        {
+                            lbMesajlar.Items.Add(satir);
+                        }
                     }
-                    oku.Close();
                     lbMesajlar.SelectedIndex = lbMesajlar.Items.Count - 1;
                     lbMesajlar.SetSelected(this.lbMesajlar.Items.Count - 1, false);
-                    txtMesaj.Text="";
                     txtMesaj.Focus();
 
                 }            
@@ -131,10 +137,7 @@ namespace Rehber
             }
             else
             {
-                this.Text="";
-                Thread.Sleep(1000);
-                this.Text="YENİ MESAJ";
-                Thread.Sleep(1000);
+                this.Text = this.Text == "YENİ MESAJ" ? "" : "YENİ MESAJ"; // her tikte yanıp söner, form beklemez
             }
         }                                   
 

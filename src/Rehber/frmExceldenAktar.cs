@@ -38,14 +38,23 @@ namespace Rehber
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 yol = openFileDialog1.FileName.ToString();
-                ExcelDosyaOku();
-                btnExcelOku.Enabled = false;
-                btnVeritabaniYaz.Enabled = true;
+                try
+                {
+                    ExcelDosyaOku();
+                    btnExcelOku.Enabled = false;
+                    btnVeritabaniYaz.Enabled = true;
+                }
+                catch (Exception hata)
+                {
+                    MessageBox.Show("Excel dosyası okunamadı. Sebebi : " + hata.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
             }
         }
 
         private void btnVeritabaniYaz_Click(object sender, EventArgs e)
         {
+            string okunan = frmGiris.OkunanDeger;
+            OleDbConnection baglan = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + okunan + ";Jet OLEDB:Database Password='DB_PASSWORD'");
             try
             {
                 btnVeritabaniYaz.Enabled = false;
@@ -56,9 +65,7 @@ namespace Rehber
 
                 string txt;
                 txt = "Insert Into kisiler(adi,soyadi,ceptel1,ceptel2,evtel,istel,faxno,meslegi,firma,email,evadresi,isadresi,ekbilgiler,grupadi) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
-                string okunan = frmGiris.OkunanDeger;
 
-                OleDbConnection baglan = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + okunan + ";Jet OLEDB:Database Password='DB_PASSWORD'");
                 baglan.Open();
                 OleDbCommand1 = new OleDbCommand(txt, baglan);
                 tb = tablo.Rows.Count;
@@ -168,7 +175,9 @@ namespace Rehber
 
                     progressBar.Value = index + 1;
                     int yuzde = (int)(((double)progressBar.Value / (double)progressBar.Maximum) * 100);
-                    progressBar.CreateGraphics().DrawString(yuzde.ToString() + "%", new Font("Arial", (float)8.25, FontStyle.Regular), Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
+                    using (Graphics cizim = progressBar.CreateGraphics())
+                    using (Font yazi = new Font("Arial", (float)8.25, FontStyle.Regular))
+                        cizim.DrawString(yuzde.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
 
 
                 }
@@ -180,6 +189,10 @@ namespace Rehber
             catch (Exception hata)
             {
                 MessageBox.Show("Kayıt yapılırken bir hata oluştu . Sebebi : "+hata.Message,"HATA",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+            }
+            finally
+            {
+                baglan.Close();
             }
         }
 
@@ -210,6 +223,10 @@ namespace Rehber
             {
                 MessageBox.Show("Grup listesi alınırken hata oluştu : " + hata.Message);
 
+            }
+            finally
+            {
+                baglan.Close();
             }
             #endregion
 

@@ -53,13 +53,6 @@ namespace Rehber.Tests
             return yol;
         }
 
-        /// <summary>Mono'nun dosya seçme penceresinde FileName'deki dosya açılır (klasörü okunmadan basılan Open takılır).</summary>
-        static void Dosyayi_Ac(Form f)
-        {
-            Ui.Bekle(500);
-            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-        }
-
         static Size BilinmeyenKisi()
         {
             using (var b = new Bitmap(Path.Combine(Ui.Kok, "../../../../../src/Resources/bilinmeyenkisi.png"))) return b.Size;
@@ -174,7 +167,7 @@ namespace Rehber.Tests
             Al<TextBox>(ana, "txtEkbilgiler").Text = "komşu";
             Al<ComboBox>(ana, "cmbGrubu").SelectedIndex = 1;
             Al<OpenFileDialog>(ana, "ofdResim").FileName = Resim("ayse.jpg", 20, 25);
-            Ui.Modal(() => Tikla(ana, "btnresimyukle"), Dosyayi_Ac);
+            Ui.Modal(() => Tikla(ana, "btnresimyukle"), Ui.DosyayiAc);
             Ui.Modal(() => Tikla(ana, "btnKaydet"));
             Assert.Equal("Ayşe|Demir|komşu|2|ayse.jpg", Ui.Sql("SELECT adi,soyadi,ekbilgiler,grupadi,resim FROM kisiler"));
             Assert.True(File.Exists(Path.Combine(frmGiris.bulunduguklasor, "Resimler", "ayse.jpg")));

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -108,19 +110,51 @@ namespace Rehber.Tests
         }
 
         [Fact]
-        public void Chat_GonderilenVeBaskaBilgisayarinMesajiGorunur()
+        public void Chat_GonderilenVeBaskaBilgisayarinMesajiGorunur_YazilanSilinmez()
         {
             Ui.YeniVeritabani();
             var chat = new frmChat();
             chat.Show();
             ListBox liste = Ui.Al<ListBox>(chat, "lbMesajlar");
+            TextBox mesaj = Ui.Al<TextBox>(chat, "txtMesaj");
             Ui.Al<TextBox>(chat, "txtNick").Text = "Ali";
-            Ui.Al<TextBox>(chat, "txtMesaj").Text = "Merhaba";
+            mesaj.Text = "Merhaba";
             Ui.Al<Button>(chat, "btnGonder").PerformClick();
+            Assert.Equal("", mesaj.Text);
             Ui.Bekle(5000, () => liste.Items.Count == 1);
+            mesaj.Text = "Yazıyorum";
             File.AppendAllText(Path.Combine(frmGiris.bulunduguklasor, "Chat.txt"), "Veli >> Selam\n");
             Ui.Bekle(5000, () => liste.Items.Count == 2);
             Assert.Equal(new[] { "Ali >> Merhaba", "Veli >> Selam" }, liste.Items.Cast<string>());
+            Assert.Equal("Yazıyorum", mesaj.Text);
+            chat.Dispose();
+        }
+
+        [Fact]
+        public void Chat_SimgeDurumundaGelenMesajBaslikta_FormDonmaz()
+        {
+            Ui.YeniVeritabani();
+            File.WriteAllText(Path.Combine(frmGiris.bulunduguklasor, "Chat.txt"), "Veli >> Selam\n");
+            // Pencere yöneticisi olmayan Xvfb'de Mono küçültülmüş pencereyi göremez: form gösterilmeden simge durumunda tutulur
+            var chat = new frmChat { WindowState = FormWindowState.Minimized };
+            Ui.Cagir(chat, "timer1_Tick", null, EventArgs.Empty);
+            var basliklar = new HashSet<string>();
+            long enUzun = 0;
+            var sure = Stopwatch.StartNew();
+            while (sure.ElapsedMilliseconds < 3000)
+            {
+                long once = sure.ElapsedMilliseconds;
+                Application.DoEvents();
+                enUzun = Math.Max(enUzun, sure.ElapsedMilliseconds - once);
+                basliklar.Add(chat.Text);
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(enUzun < 500, "Mesaj döngüsü " + enUzun + " ms durdu");
+            Assert.Contains("YENİ MESAJ", basliklar);
+            Assert.Contains("", basliklar);
+            chat.WindowState = FormWindowState.Normal;
+            Ui.Bekle(2000, () => chat.Text.StartsWith("CHAT"));
+            Assert.Equal("CHAT UYGULAMASI ( PROGRAMI KULLANAN BİLGİSAYARLAR ARASI SOHBET )", chat.Text);
             chat.Dispose();
         }
 

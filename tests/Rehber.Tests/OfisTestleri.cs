@@ -1,7 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using Xunit;
@@ -86,7 +86,7 @@ namespace Rehber.Tests
         }
 
         [Fact]
-        public void OutlookKisisi_ProgramaEklenir_OutlooktanSilinir()
+        public void OutlookKisisi_SiralanmisListedenProgramaEklenir_OutlooktanSilinir()
         {
             Ui.YeniVeritabani();
             OutlookHazirla("Ali Yilmaz", "Busra Kaya");
@@ -94,8 +94,9 @@ namespace Rehber.Tests
             f.Show();
             OutlookListesi(f);
             var liste = Ui.Al<DataGridView>(f, "dgvOutlookkisiler");
+            liste.Sort(liste.Columns["adi"], ListSortDirection.Descending); // satırlar artık Outlook'taki sırada değil
             liste.ClearSelection();
-            liste.Rows[1].Selected = true;
+            liste.Rows[0].Selected = true;
             string bilgiler = null;
             Ui.Modal(() => Ui.Al<Button>(f, "btnKisiilemleri").PerformClick(), k =>
             {
@@ -138,6 +139,7 @@ namespace Rehber.Tests
             Ui.YeniVeritabani();
             var f = new frmExceleAktar();
             f.Show();
+            Assert.Equal(0, Ui.AcikTanitici()); // grupları okuyan bağlantı kapandı
             File.Delete(ExcelDosyasi);
             Ui.Mesajlar.Clear();
             Ui.Modal(() => Ui.Al<Button>(f, "btnYolla").PerformClick());
@@ -147,18 +149,26 @@ namespace Rehber.Tests
         }
 
         [Fact]
-        public void ExceldenAktar_SayfaSecilenGrubaYazilir()
+        public void ExceldenAktar_SayfaSecilenGrubaYazilir_ExcelOlmayanDosyaUyarir()
         {
             Ui.YeniVeritabani();
             Ui.Sql("INSERT INTO gruplar(grup) VALUES('Aile'),('Is');");
             var f = new frmExceldenAktar();
             f.Show();
             Ui.Al<ComboBox>(f, "cmbGrubu").SelectedIndex = 1; // Is
-            // Dosya penceresi sürülemez: btnExcelOku_Click'in seçilen dosyayla yaptığı
-            typeof(frmExceldenAktar).GetField("yol", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, Path.GetFullPath(Path.Combine(Ui.Kok, "../../../Sayfa1.xls")));
-            Ui.Cagir(f, "ExcelDosyaOku");
-            Button yaz = Ui.Al<Button>(f, "btnVeritabaniYaz");
-            yaz.Enabled = true;
+            OpenFileDialog dosya = Ui.Al<OpenFileDialog>(f, "openFileDialog1");
+            Button oku = Ui.Al<Button>(f, "btnExcelOku"), yaz = Ui.Al<Button>(f, "btnVeritabaniYaz");
+            dosya.FileName = Path.Combine(Path.GetDirectoryName(frmGiris.OkunanDeger), "bozuk.xls");
+            File.WriteAllText(dosya.FileName, "Excel değil");
+            Ui.Mesajlar.Clear();
+            Ui.Modal(() => oku.PerformClick(), Ui.DosyayiAc);
+            Assert.StartsWith("Excel dosyası okunamadı. Sebebi : ", Ui.Mesajlar.Single());
+            Assert.True(oku.Enabled);
+            Assert.False(yaz.Enabled);
+
+            dosya.FileName = Path.GetFullPath(Path.Combine(Ui.Kok, "../../../Sayfa1.xls"));
+            Ui.Modal(() => oku.PerformClick(), Ui.DosyayiAc);
+            Assert.True(yaz.Enabled);
             Ui.Mesajlar.Clear();
             Ui.Modal(() => yaz.PerformClick());
             Assert.Equal("Kayıtlar veritabanına başarıyla kaydedildi.", Ui.Mesajlar.Single());

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -92,6 +93,27 @@ namespace Rehber.Tests
             zamanlayici.Start();
             try { eylem(); }
             finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+        }
+
+        /// <summary>Mono'nun dosya seçme penceresinde FileName'deki dosya açılır (klasörü okunmadan basılan Open takılır).</summary>
+        public static void DosyayiAc(Form f)
+        {
+            Bekle(500);
+            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string yol, byte[] tampon, int boy);
+
+        /// <summary>Bu işlemin veritabanı dosyasına açık tuttuğu tanıtıcılar (/proc/self/fd).</summary>
+        public static int AcikTanitici()
+        {
+            var tampon = new byte[4096];
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                int n = readlink(fd, tampon, tampon.Length);
+                return n > 0 && Encoding.UTF8.GetString(tampon, 0, n) == frmGiris.OkunanDeger;
+            });
         }
 
         public static Action<Form> Cevap(DialogResult sonuc)

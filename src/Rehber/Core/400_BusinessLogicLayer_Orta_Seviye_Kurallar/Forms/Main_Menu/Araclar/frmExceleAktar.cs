@@ -235,6 +235,10 @@ namespace Rehber
             {
                 MessageBox.Show("Grup listesi alınırken hata oluştu : " + hata.Message);
             }
+            finally
+            {
+                baglanti.Close();
+            }
         }
 
         private void frmExceleAktar_Load(object sender, EventArgs e)
