@@ -9,6 +9,6 @@ namespace Rehber
         public static string Rehberid;      // Ana formda seçili kişinin Kimlik'i
         public static string AdiSoyadi;     // Ana formda seçili kişinin adı soyadı
         public static string GorusmenotuID; // Açılacak görüşme notunun id'si
-        public static string Parola = "Rehber.Adres.Telefon.Dft"; // Bukalemun'un anahtarı
+        public static string Parola = System.Configuration.ConfigurationManager.AppSettings["Parola"]; // Bukalemun'un anahtarı (App.config)
     }
 }

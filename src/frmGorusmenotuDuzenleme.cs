@@ -274,8 +274,14 @@ namespace Rehber
                 kaydet.Parameters.AddWithValue("@gorusmesaati", txtGorusmesaati.Text);
                 kaydet.Parameters.AddWithValue("@notlar", txtNotlar.Text);
                 kaydet.Parameters.AddWithValue("@id", txtGorusmenotuid.Text);
-                kaydet.ExecuteNonQuery();
-                baglanti.Close();
+                try
+                {
+                    kaydet.ExecuteNonQuery();
+                }
+                finally
+                {
+                    baglanti.Close();
+                }
 
             }
             else
@@ -290,10 +296,10 @@ namespace Rehber
 
         private void frmGorusmenotuDuzenleme_Load(object sender, EventArgs e)
         {
+            string okunandeger = frmGiris.OkunanDeger;
+            OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + okunandeger + ";Jet OLEDB:Database Password='DB_PASSWORD_PLACEHOLDER'");
             try
             {
-                string okunandeger = frmGiris.OkunanDeger;
-                OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + okunandeger + ";Jet OLEDB:Database Password='DB_PASSWORD_PLACEHOLDER'");
                 string sorgu = "SELECT id,gorusulenkisi,gorusmetarihi,gorusmesaati,notlar FROM gorusmenotlari WHERE  id=?";
                 baglanti.Open();
                 OleDbCommand goster = new OleDbCommand(sorgu, baglanti);
@@ -311,8 +317,13 @@ namespace Rehber
                 baglanti.Close();
 
             }
-            catch
+            catch (Exception hata)
             {
+                MessageBoxEx.Show("Görüşme notu okunamadı. Sebebi : " + hata.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            finally
+            {
+                baglanti.Close();
             }
 
         }
@@ -343,8 +354,14 @@ namespace Rehber
                     baglanti.Open();
                     OleDbCommand kaydet = new OleDbCommand(sorgu, baglanti);
                     kaydet.Parameters.AddWithValue("@id", txtGorusmenotuid.Text);
-                    kaydet.ExecuteNonQuery();
-                    baglanti.Close();
+                    try
+                    {
+                        kaydet.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        baglanti.Close();
+                    }
                     Close();
 
                 }
@@ -363,7 +380,8 @@ namespace Rehber
                 NotuKaydet();
 
                 Close();
-                MessageBoxEx.Show("Notunuz Başarıyla kaydedildi.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (txtGorusmenotuid.Text != "") // boşsa NotuKaydet hatayı gösterdi, not yazılmadı
+                    MessageBoxEx.Show("Notunuz Başarıyla kaydedildi.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {

@@ -27,8 +27,14 @@ namespace Rehber
             baglanti.Open();
             OleDbCommand komut = new OleDbCommand(sql, baglanti);
             komut.Parameters.AddWithValue("?", deger);
-            komut.ExecuteNonQuery();
-            baglanti.Close();
+            try
+            {
+                komut.ExecuteNonQuery();
+            }
+            finally
+            {
+                baglanti.Close();
+            }
             gruplari_listele();
         }
 

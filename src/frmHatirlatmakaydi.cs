@@ -15,10 +15,10 @@ namespace Rehber
 
         private void kayit_goster()
         {
+            string s = frmGiris.OkunanDeger;
+            OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + s + ";Jet OLEDB:Database Password='DB_PASSWORD'");
             try
             {
-                string s = frmGiris.OkunanDeger;
-                OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + s + ";Jet OLEDB:Database Password='DB_PASSWORD'");
 
                 lblHatirlatmakaydiid.Text = frmHatirlatmalar.HatirlatmaId;
                 string sql = "SELECT id,tarih,durum,turu,konu,aciklama" +
@@ -49,11 +49,16 @@ namespace Rehber
                     chbUyari.Checked = false;
                 }                
 
+                dr.Close();
                 baglanti.Close();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBoxEx.Show("Hatırlatma kaydı okunamadı. Sebebi : " + ex.Message);
+            }
+            finally
+            {
+                baglanti.Close();
             }
         }
 
@@ -144,8 +149,14 @@ namespace Rehber
            {
                komut.Parameters.AddWithValue("@id", lblHatirlatmakaydiid.Text);
            }
-           komut.ExecuteNonQuery();                                   
-           baglanti.Close();  
+           try
+           {
+               komut.ExecuteNonQuery();
+           }
+           finally
+           {
+               baglanti.Close();
+           }
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -191,14 +202,25 @@ namespace Rehber
                 OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + s + ";Jet OLEDB:Database Password='DB_PASSWORD'");
                 string sql = "DELETE FROM hatirlatmalar WHERE  id=?";
 
-                baglanti.Open();
+                try
+                {
+                    baglanti.Open();
 
-                OleDbCommand komut = new OleDbCommand(sql, baglanti);
-                komut.Parameters.AddWithValue("@id", id);
-                komut.ExecuteNonQuery();                              
-                
-                baglanti.Close();
-                this.Close();
+                    OleDbCommand komut = new OleDbCommand(sql, baglanti);
+                    komut.Parameters.AddWithValue("@id", id);
+                    komut.ExecuteNonQuery();
+
+                    baglanti.Close();
+                    this.Close();
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxEx.Show(ex.Message);
+                }
+                finally
+                {
+                    baglanti.Close();
+                }
             }
         }
 

@@ -93,9 +93,9 @@ namespace Rehber
                 MessageBoxEx.Show("Programa ilk giriş şifreniz 123 tür.Lütfen Dosya-Şifre Değiştir Menüsünü kullanarak şifrenizi değiştiriniz.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
               }
             }
-            catch (Exception)
+            catch (Exception hata)
             {
-              MessageBoxEx.Show("Veritabanı Dosyası bulunamadı.Lütfen Veritabanınızın yolunu belirleyiniz.", "Uyarı...!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              MessageBoxEx.Show("Veritabanı Dosyası bulunamadı.Lütfen Veritabanınızın yolunu belirleyiniz.\nSebebi : " + hata.Message, "Uyarı...!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
               frmVeritabaniYolu VeritabaniYolu = new frmVeritabaniYolu();
               VeritabaniYolu.ShowDialog();
               Application.Exit();
@@ -122,8 +122,20 @@ namespace Rehber
 
           OleDbCommand Sifre = new OleDbCommand("select sifre from giris where sifre=?", Baglanti);
           Sifre.Parameters.AddWithValue("?", txtSifre.Text);
-          string fff = Convert.ToString(Sifre.ExecuteScalar());
-          Baglanti.Close();
+          string fff;
+          try
+          {
+            fff = Convert.ToString(Sifre.ExecuteScalar());
+          }
+          catch (Exception hata)
+          {
+            MessageBoxEx.Show("Şifre kontrol edilemedi. Sebebi : " + hata.Message, "Uyarı...!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+          }
+          finally
+          {
+            Baglanti.Close();
+          }
 
           if (fff == "")
           {

@@ -39,9 +39,16 @@ namespace Rehber
         {
             if (this.txtNotlar.Text != "")
             {
-                this.NotuKaydet();
-                base.Close();
-                MessageBoxEx.Show("Notunuz Başarıyla kaydedildi.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                try
+                {
+                    this.NotuKaydet();
+                    base.Close();
+                    MessageBoxEx.Show("Notunuz Başarıyla kaydedildi.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                catch (Exception hata)
+                {
+                    MessageBoxEx.Show("Notunuz kaydedilemedi. Sebebi : " + hata.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
             }
             else
             {
@@ -226,8 +233,14 @@ namespace Rehber
             command.Parameters.AddWithValue("@gorusmetarihi", this.dtGorusmetarihi.Text);
             command.Parameters.AddWithValue("@gorusmesaati", this.txtGorusmesaati.Text);
             command.Parameters.AddWithValue("@notlar", this.txtNotlar.Text);
-            command.ExecuteNonQuery();
-            connection.Close();
+            try
+            {
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                connection.Close();
+            }
         }
     }
 }

@@ -82,6 +82,7 @@ namespace System.Data.OleDb
     {
         internal SqliteDataReader r;
         public bool Read() { return r.Read(); }
+        public void Close() { r.Close(); }
         public object this[string sutun] => r[sutun];
     }
 

@@ -177,8 +177,13 @@ namespace Rehber.Tests
 
             Tikla(ana, "btnYeni");
             Al<TextBox>(ana, "txtAdi").Text = "Can";
+            string ayse = Path.Combine(frmGiris.bulunduguklasor, "Resimler", "ayse.jpg");
+            long boy = new FileInfo(ayse).Length;
+            Al<OpenFileDialog>(ana, "ofdResim").FileName = ayse; // Resimler'deki resim kendi üstüne kopyalanmaz
+            Ui.Modal(() => Tikla(ana, "btnresimyukle"), Ui.DosyayiAc);
             Tikla(ana, "btnKaydet");
-            Assert.Equal("", Ui.Sql("SELECT grupadi FROM kisiler WHERE adi='Can'"));
+            Assert.Equal("|ayse.jpg", Ui.Sql("SELECT grupadi, resim FROM kisiler WHERE adi='Can'"));
+            Assert.Equal(boy, new FileInfo(ayse).Length);
             Kapat(ana);
         }
 

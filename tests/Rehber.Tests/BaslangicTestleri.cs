@@ -70,8 +70,9 @@ namespace Rehber.Tests
         }
 
         [Fact]
-        public void Bukalemun_SifrelenenMetinGeriAcilir()
+        public void Bukalemun_SifrelenenMetinGeriAcilir_AnahtarAyardan()
         {
+            Assert.Equal("/UILj3sI2WU=", Bukalemun.Encrypt("Rehber", false)); // 3DES, anahtar App.config'teki Parola
             foreach (bool ozet in new[] { true, false })
             {
                 string sifreli = Bukalemun.Encrypt("Adres ve Telefon Defteri ğüşiöç", ozet);

@@ -128,9 +128,10 @@ namespace Rehber
                     this.lblListelenenkayitsayisi.Text = dt2.Rows.Count.ToString();
                 }
             }
-            catch
+            catch (Exception hata)
             {
                 this.lblListelenenkayitsayisi.Text = "";
+                DevComponents.DotNetBar.MessageBoxEx.Show("Arama yapılamadı. Sebebi : " + hata.Message, "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -551,7 +552,9 @@ namespace Rehber
                 {
                     ResimAdi = System.IO.Path.GetFileName(resim_yolu);
                     ResimTamYolu = resim_yolu;
+                    Image eskiResim = this.pbKisiresmi.Image;
                     this.pbKisiresmi.Image = Image.FromFile(resim_yolu);
+                    eskiResim.Dispose(); // önceki resim dosyasını bırakır
                 }
                 else
                 {
@@ -631,10 +634,10 @@ namespace Rehber
 
         private void grupidyegoregrupadi()
         {
+            string baglanti_adresi = frmGiris.OkunanDeger;
+            OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + baglanti_adresi + ";Jet OLEDB:Database Password='DB_PASSWORD'");
             try
             {
-                string baglanti_adresi = frmGiris.OkunanDeger;
-                OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + baglanti_adresi + ";Jet OLEDB:Database Password='DB_PASSWORD'");
                 string yaz1 = "SELECT id,grup FROM gruplar WHERE  id=" + grupid;
                 baglanti.Open();
                 OleDbCommand cmd = new OleDbCommand(yaz1, baglanti);
@@ -646,6 +649,10 @@ namespace Rehber
             catch
             {
                 this.cmbGrubu.Text = "";
+            }
+            finally
+            {
+                baglanti.Close();
             }
         }
     }

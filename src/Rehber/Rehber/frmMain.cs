@@ -43,9 +43,10 @@ namespace Rehber
                 OrtakIslemler.sonsorgu = sorgu;
                 lblListelenenkayitsayisi.Text = tablo.Rows.Count.ToString();
             }
-            catch
+            catch (Exception hata)
             {
                 lblListelenenkayitsayisi.Text = "";
+                MessageBox.Show("Liste alınamadı. Sebebi : " + hata.Message, "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -416,6 +417,12 @@ namespace Rehber
                         {
                             if (ResimAdi != string.Empty)
                                 kisi.AddPicture(frmGiris.bulunduguklasor + "\\Resimler\\" + ResimAdi);
+                        }
+                        catch
+                        {
+                        }
+                        try
+                        {
                             kisi.Birthday = Convert.ToDateTime(txtDogumtarihi.Text);
                         }
                         catch
@@ -438,7 +445,7 @@ namespace Rehber
 
         private void SorguyuOutlookaEkle(string sorgu, string resultmesaj, string mesaj)
         {
-            if (dataGridView.SelectedRows.Count > 0)
+            if (dataGridView.Rows.Count > 0 || (sorgu != OrtakIslemler.sonsorgu && frmGiris.KisilerKayitSayisi > 0)) // tüm kişiler liste boşken de gönderilir
             {
                 DialogResult cevap = MessageBox.Show(resultmesaj, "Outlooka Kişi Ekleme ! ", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (cevap == DialogResult.Yes)
@@ -490,7 +497,9 @@ namespace Rehber
                             Application.DoEvents();
                             progressBar.Value = j + 1;
                             int yuzde = (int)((double)progressBar.Value / progressBar.Maximum * 100);
-                            progressBar.CreateGraphics().DrawString(yuzde.ToString() + "%", new Font("Arial", 8.25f, FontStyle.Regular), Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
+                            using (Graphics cizim = progressBar.CreateGraphics())
+                            using (Font yazi = new Font("Arial", 8.25f, FontStyle.Regular))
+                                cizim.DrawString(yuzde.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
                         }
                         progressBar.Visible = false;
                         MessageBox.Show(mesaj, "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -48,9 +48,14 @@ namespace Rehber
             foreach (object deger in degerler)
                 komut.Parameters.AddWithValue("?", deger);
             baglanti.Open();
-            object sonuc = sorgu.StartsWith("SELECT") ? komut.ExecuteScalar() : komut.ExecuteNonQuery();
-            baglanti.Close();
-            return sonuc;
+            try
+            {
+                return sorgu.StartsWith("SELECT") ? komut.ExecuteScalar() : komut.ExecuteNonQuery();
+            }
+            finally
+            {
+                baglanti.Close();
+            }
         }
 
         private void kisileri_listele()
@@ -188,14 +193,17 @@ namespace Rehber
                 MessageBoxEx.Show("Lütfen kişinin adını giriniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            string hedef = frmGiris.bulunduguklasor + @"\Resimler\" + ResimAdi;
             try
             {
-                if (ResimTamYolu != "")
-                    File.Copy(ResimTamYolu, frmGiris.bulunduguklasor + @"\Resimler\" + ResimAdi, true);
+                // Resimler klasöründen seçilen resim zaten yerinde: kendi üstüne kopyalanmaz
+                if (ResimTamYolu != "" && string.Compare(Path.GetFullPath(ResimTamYolu), Path.GetFullPath(hedef), true) != 0)
+                    File.Copy(ResimTamYolu, hedef, true);
             }
-            catch (IOException)
+            catch (IOException hata)
             {
-                // resim zaten Resimler klasöründen seçildi
+                MessageBoxEx.Show("Resim kopyalanamadı. Sebebi : " + hata.Message, "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             List<object> degerler = new List<object>();
             foreach (TextBox kutu in kutular)
