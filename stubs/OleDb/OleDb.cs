@@ -13,6 +13,7 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         internal SqliteConnection sc;
+        internal OleDbDataReader okuyucu; // Close, OleDb'deki gibi, açık kalan okuyucuyu da kapatır
         static OleDbConnection() { SqliteFunction.RegisterFunction(typeof(JetLike)); SqliteFunction.RegisterFunction(typeof(JetSira)); }
         public OleDbConnection() { }
         public OleDbConnection(string baglanti) { ConnectionString = baglanti; }
@@ -39,7 +40,7 @@ namespace System.Data.OleDb
             sc.Open();
         }
 
-        public void Close() { sc?.Close(); sc = null; }
+        public void Close() { okuyucu?.Close(); sc?.Close(); sc = null; }
         public void Dispose() { Close(); }
     }
 
@@ -74,15 +75,20 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery() { using (SqliteCommand k = Hazirla()) return k.ExecuteNonQuery(); }
         public object ExecuteScalar() { using (SqliteCommand k = Hazirla()) return k.ExecuteScalar(); }
-        public OleDbDataReader ExecuteReader() { return new OleDbDataReader { r = Hazirla().ExecuteReader() }; }
+        public OleDbDataReader ExecuteReader()
+        {
+            SqliteCommand k = Hazirla();
+            return baglanti.okuyucu = new OleDbDataReader { k = k, r = k.ExecuteReader() };
+        }
         public void Dispose() { }
     }
 
     public class OleDbDataReader
     {
+        internal SqliteCommand k;
         internal SqliteDataReader r;
         public bool Read() { return r.Read(); }
-        public void Close() { r.Close(); }
+        public void Close() { r.Close(); k.Dispose(); }
         public object this[string sutun] => r[sutun];
     }
 
