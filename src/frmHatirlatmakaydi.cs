@@ -215,7 +215,7 @@ namespace Rehber
                 }
                 catch (Exception ex)
                 {
-                    MessageBoxEx.Show(ex.Message);
+                    MessageBoxEx.Show("Hatırlatma kaydı silinemedi. Sebebi : " + ex.Message);
                 }
                 finally
                 {

@@ -40,7 +40,7 @@ namespace System.Data.OleDb
             sc.Open();
         }
 
-        public void Close() { okuyucu?.Close(); sc?.Close(); sc = null; }
+        public void Close() { okuyucu?.Close(); okuyucu = null; sc?.Close(); sc = null; }
         public void Dispose() { Close(); }
     }
 

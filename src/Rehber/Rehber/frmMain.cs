@@ -445,7 +445,7 @@ namespace Rehber
 
         private void SorguyuOutlookaEkle(string sorgu, string resultmesaj, string mesaj)
         {
-            if (dataGridView.Rows.Count > 0 || (sorgu != OrtakIslemler.sonsorgu && frmGiris.KisilerKayitSayisi > 0)) // tüm kişiler liste boşken de gönderilir
+            if ((sorgu == OrtakIslemler.sonsorgu ? dataGridView.Rows.Count : frmGiris.KisilerKayitSayisi) > 0) // tüm kişiler liste boşken de gönderilir
             {
                 DialogResult cevap = MessageBox.Show(resultmesaj, "Outlooka Kişi Ekleme ! ", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (cevap == DialogResult.Yes)
