@@ -352,11 +352,11 @@ namespace Rehber
                     OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + okunandeger + ";Jet OLEDB:Database Password='DB_PASSWORD_PLACEHOLDER'");
                     string sorgu = "DELETE FROM gorusmenotlari WHERE  id=?";
                     baglanti.Open();
-                    OleDbCommand kaydet = new OleDbCommand(sorgu, baglanti);
-                    kaydet.Parameters.AddWithValue("@id", txtGorusmenotuid.Text);
+                    OleDbCommand sil = new OleDbCommand(sorgu, baglanti);
+                    sil.Parameters.AddWithValue("@id", txtGorusmenotuid.Text);
                     try
                     {
-                        kaydet.ExecuteNonQuery();
+                        sil.ExecuteNonQuery();
                     }
                     finally
                     {

@@ -15,22 +15,22 @@ namespace Rehber
             string parola = OrtakIslemler.Parola;
             if (useHashing)
             {
-                MD5CryptoServiceProvider provider = new MD5CryptoServiceProvider();
-                key = provider.ComputeHash(Encoding.UTF8.GetBytes(parola));
-                provider.Clear();
+                MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
+                key = md5.ComputeHash(Encoding.UTF8.GetBytes(parola));
+                md5.Clear();
             }
             else
             {
                 key = Encoding.UTF8.GetBytes(parola);
             }
-            TripleDESCryptoServiceProvider provider2 = new TripleDESCryptoServiceProvider();
-            provider2.Key = key;
-            provider2.Mode = CipherMode.ECB;
-            provider2.Padding = PaddingMode.PKCS7;
-            ICryptoTransform transform = provider2.CreateEncryptor();
-            byte[] inArray = transform.TransformFinalBlock(bytes, 0, bytes.Length);
-            provider2.Clear();
-            return Convert.ToBase64String(inArray, 0, inArray.Length);
+            TripleDESCryptoServiceProvider tripleDes = new TripleDESCryptoServiceProvider();
+            tripleDes.Key = key;
+            tripleDes.Mode = CipherMode.ECB;
+            tripleDes.Padding = PaddingMode.PKCS7;
+            ICryptoTransform transform = tripleDes.CreateEncryptor();
+            byte[] resultArray = transform.TransformFinalBlock(bytes, 0, bytes.Length);
+            tripleDes.Clear();
+            return Convert.ToBase64String(resultArray, 0, resultArray.Length);
         }
 
         public static string Decrypt(string cipherString, bool useHashing)
@@ -41,21 +41,21 @@ namespace Rehber
             string parola = OrtakIslemler.Parola;
             if (useHashing)
             {
-                MD5CryptoServiceProvider provider = new MD5CryptoServiceProvider();
-                key = provider.ComputeHash(Encoding.UTF8.GetBytes(parola));
-                provider.Clear();
+                MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
+                key = md5.ComputeHash(Encoding.UTF8.GetBytes(parola));
+                md5.Clear();
             }
             else
             {
                 key = Encoding.UTF8.GetBytes(parola);
             }
-            TripleDESCryptoServiceProvider provider2 = new TripleDESCryptoServiceProvider();
-            provider2.Key = key;
-            provider2.Mode = CipherMode.ECB;
-            provider2.Padding = PaddingMode.PKCS7;
-            ICryptoTransform transform = provider2.CreateDecryptor();
+            TripleDESCryptoServiceProvider tripleDes = new TripleDESCryptoServiceProvider();
+            tripleDes.Key = key;
+            tripleDes.Mode = CipherMode.ECB;
+            tripleDes.Padding = PaddingMode.PKCS7;
+            ICryptoTransform transform = tripleDes.CreateDecryptor();
             byte[] bytes = transform.TransformFinalBlock(inputBuffer, 0, inputBuffer.Length);
-            provider2.Clear();
+            tripleDes.Clear();
             return Encoding.UTF8.GetString(bytes);
         }
     }

@@ -26,7 +26,7 @@ namespace Rehber
             InitializeComponent();
         }
 
-        double deger = 0;
+        double dosyaBoyutu = 0;
 
         private void MesajYolla(string deger)
         {
@@ -96,9 +96,9 @@ namespace Rehber
             {
                 String dosyayolu = frmGiris.bulunduguklasor + @"\Chat.txt";
                 FileInfo dosyaAdi = new FileInfo(dosyayolu);
-                double deger3 = deger;
-                deger =  dosyaAdi.Length;
-                if (deger != deger3)
+                double oncekiBoyut = dosyaBoyutu;
+                dosyaBoyutu =  dosyaAdi.Length;
+                if (dosyaBoyutu != oncekiBoyut)
                 {
                     if (this.WindowState == FormWindowState.Minimized)
                     {

@@ -84,9 +84,9 @@ namespace Rehber
                 Baglanti.Open();
               }
               OleDbCommand Sifre = new OleDbCommand("select sifre from giris where sifre='123'", Baglanti);
-              string fff = Convert.ToString(Sifre.ExecuteScalar());
+              string bulunanSifre = Convert.ToString(Sifre.ExecuteScalar());
               Baglanti.Close();
-              if (fff == "") { lblSifremiUnuttum.Visible = true; }
+              if (bulunanSifre == "") { lblSifremiUnuttum.Visible = true; }
               else
               {
                 lblSifremiUnuttum.Visible = false;
@@ -122,10 +122,10 @@ namespace Rehber
 
           OleDbCommand Sifre = new OleDbCommand("select sifre from giris where sifre=?", Baglanti);
           Sifre.Parameters.AddWithValue("?", txtSifre.Text);
-          string fff;
+          string bulunanSifre;
           try
           {
-            fff = Convert.ToString(Sifre.ExecuteScalar());
+            bulunanSifre = Convert.ToString(Sifre.ExecuteScalar());
           }
           catch (Exception hata)
           {
@@ -137,7 +137,7 @@ namespace Rehber
             Baglanti.Close();
           }
 
-          if (fff == "")
+          if (bulunanSifre == "")
           {
             txtSifre.Text = "";
             txtSifre.Focus();

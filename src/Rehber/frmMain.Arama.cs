@@ -65,14 +65,14 @@ namespace Rehber
                         sütun = "email";
                     }
                     cumle = "SELECT * FROM kisiler WHERE " + sütun + " like '" + arananşey + arama_metin + "%'  ORDER BY adi";
-                    System.Data.DataTable dt1 = new System.Data.DataTable();
+                    System.Data.DataTable dt = new System.Data.DataTable();
                     OleDbDataAdapter da = new OleDbDataAdapter(cumle, baglanti);
-                    da.Fill(dt1);
+                    da.Fill(dt);
                     this.dataGridView.AutoGenerateColumns = false;
-                    this.dataGridView.DataSource = dt1;
+                    this.dataGridView.DataSource = dt;
                     baglanti.Close();
                     OrtakIslemler.sonsorgu = cumle;
-                    this.lblListelenenkayitsayisi.Text = dt1.Rows.Count.ToString();
+                    this.lblListelenenkayitsayisi.Text = dt.Rows.Count.ToString();
                 }
                 else
                 {
@@ -118,14 +118,14 @@ namespace Rehber
                         sütun = "email";
                     }
                     cumle = "SELECT * FROM kisiler WHERE grupadi='" + Convert.ToString(this.cmbGrupsec.SelectedValue).Replace("'", "''") + "' AND " + sütun + " like '" + arananşey + arama_metin + "%' ORDER BY adi";
-                    System.Data.DataTable dt2 = new System.Data.DataTable();
+                    System.Data.DataTable dt = new System.Data.DataTable();
                     OleDbDataAdapter da = new OleDbDataAdapter(cumle, baglanti);
-                    da.Fill(dt2);
+                    da.Fill(dt);
                     this.dataGridView.AutoGenerateColumns = false;
-                    this.dataGridView.DataSource = dt2;
+                    this.dataGridView.DataSource = dt;
                     baglanti.Close();
                     OrtakIslemler.sonsorgu = cumle;
-                    this.lblListelenenkayitsayisi.Text = dt2.Rows.Count.ToString();
+                    this.lblListelenenkayitsayisi.Text = dt.Rows.Count.ToString();
                 }
             }
             catch (Exception hata)
@@ -610,7 +610,7 @@ namespace Rehber
         {
             frmGrubu fg = new frmGrubu();
             fg.ShowDialog();
-            this.kayit_goster2();
+            this.gruplari_listele();
             this.kisileri_listele();
             this.kisileri_sirala();
             this.kayit_goster();
@@ -638,9 +638,9 @@ namespace Rehber
             OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + baglanti_adresi + ";Jet OLEDB:Database Password='DB_PASSWORD'");
             try
             {
-                string yaz1 = "SELECT id,grup FROM gruplar WHERE  id=" + grupid;
+                string sorgu = "SELECT id,grup FROM gruplar WHERE  id=" + grupid;
                 baglanti.Open();
-                OleDbCommand cmd = new OleDbCommand(yaz1, baglanti);
+                OleDbCommand cmd = new OleDbCommand(sorgu, baglanti);
                 OleDbDataReader drrehber = cmd.ExecuteReader();
                 drrehber.Read();
                 this.cmbGrubu.Text = drrehber["grup"].ToString();

@@ -27,7 +27,7 @@ namespace Rehber
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            kayit_goster2();
+            gruplari_listele();
             kisileri_listele();
             kisileri_sirala();
             kayit_goster();
@@ -107,7 +107,7 @@ namespace Rehber
             pbKisiresmi.Image = Rehber.Properties.Resources.bilinmeyenkisi;
         }
 
-        private void kayit_goster2()
+        private void gruplari_listele()
         {
             DataTable gruplar = new DataTable();
             new OleDbDataAdapter("SELECT id,grup FROM gruplar ORDER BY grup", Baglanti()).Fill(gruplar);

@@ -255,7 +255,7 @@ namespace Rehber
         {
             frmGrubu frm = new frmGrubu();
             frm.ShowDialog();
-            kayit_goster2();
+            gruplari_listele();
             kisileri_listele();
             kisileri_sirala();
             kayit_goster();

@@ -147,118 +147,118 @@ namespace Rehber
                     {
                         Microsoft.Office.Interop.Outlook.ContactItem contact = OutlookItems[i + 1] as Microsoft.Office.Interop.Outlook.ContactItem;
                         if (contact == null) continue; // kişi olmayan öğeler (dağıtım listesi) aktarılmaz
-                        string ilkBolum2 = frmGiris.OkunanDeger;
-                        OleDbConnection baglanti2 = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + ilkBolum2 + ";Jet OLEDB:Database Password='<db-password>'");
-                        string sorgu2 = "INSERT INTO kisiler(adi,soyadi,ceptel1,evtel,istel,faxno,meslegi,firma,dogumtarihi,email,websitesi,evadresi,isadresi,msnadresi,takmaadi)VALUES(@adi,@soyadi,@ceptel1,@evtel,@istel,@faxno,@meslegi,@firma,@dogumtarihi,@email,@websitesi,@evadresi,@isadresi,@msnadresi,@takmaadi)";
-                        OleDbCommand komut2 = new OleDbCommand(sorgu2, baglanti2);
+                        string veritabaniYolu = frmGiris.OkunanDeger;
+                        OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + veritabaniYolu + ";Jet OLEDB:Database Password='<db-password>'");
+                        string sorgu = "INSERT INTO kisiler(adi,soyadi,ceptel1,evtel,istel,faxno,meslegi,firma,dogumtarihi,email,websitesi,evadresi,isadresi,msnadresi,takmaadi)VALUES(@adi,@soyadi,@ceptel1,@evtel,@istel,@faxno,@meslegi,@firma,@dogumtarihi,@email,@websitesi,@evadresi,@isadresi,@msnadresi,@takmaadi)";
+                        OleDbCommand komut = new OleDbCommand(sorgu, baglanti);
                         if (contact.FirstName != null && contact.FirstName.Length > 100)
-                            komut2.Parameters.AddWithValue("@adi", contact.FirstName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@adi", contact.FirstName.ToString().Substring(0, 100));
                         else if (contact.FirstName != null)
-                            komut2.Parameters.AddWithValue("@adi", contact.FirstName.ToString());
+                            komut.Parameters.AddWithValue("@adi", contact.FirstName.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@adi", "");
+                        komut.Parameters.AddWithValue("@adi", "");
                         if (contact.LastName != null && contact.LastName.Length > 100)
-                            komut2.Parameters.AddWithValue("@soyadi", contact.LastName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@soyadi", contact.LastName.ToString().Substring(0, 100));
                         else if (contact.LastName != null)
-                            komut2.Parameters.AddWithValue("@soyadi", contact.LastName.ToString());
+                            komut.Parameters.AddWithValue("@soyadi", contact.LastName.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@soyadi", "");
+                        komut.Parameters.AddWithValue("@soyadi", "");
                         if (contact.MobileTelephoneNumber != null && contact.MobileTelephoneNumber.Length > 50)
-                            komut2.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString().Substring(0, 50));
                         else if (contact.MobileTelephoneNumber != null)
-                            komut2.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString());
+                            komut.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString());
                         else
-                            komut2.Parameters.AddWithValue("@ceptel1", "");
+                            komut.Parameters.AddWithValue("@ceptel1", "");
                         if (contact.HomeTelephoneNumber != null && contact.HomeTelephoneNumber.Length > 50)
-                            komut2.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString().Substring(0, 50));
                         else if (contact.HomeTelephoneNumber != null)
-                            komut2.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString());
+                            komut.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@evtel", "");
+                        komut.Parameters.AddWithValue("@evtel", "");
                         if (contact.BusinessTelephoneNumber != null && contact.BusinessTelephoneNumber.Length > 50)
-                            komut2.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString().Substring(0, 50));
                         else if (contact.BusinessTelephoneNumber != null)
-                            komut2.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString());
+                            komut.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@istel", "");
+                        komut.Parameters.AddWithValue("@istel", "");
                         if (contact.BusinessFaxNumber != null && contact.BusinessFaxNumber.Length > 50)
-                            komut2.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString().Substring(0, 50));
                         else if (contact.BusinessFaxNumber != null)
-                            komut2.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString());
+                            komut.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@faxno", "");
+                        komut.Parameters.AddWithValue("@faxno", "");
                         if (contact.Profession != null && contact.Profession.Length > 100)
-                            komut2.Parameters.AddWithValue("@meslegi", contact.Profession.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@meslegi", contact.Profession.ToString().Substring(0, 100));
                         else if (contact.Profession != null)
-                            komut2.Parameters.AddWithValue("@meslegi", contact.Profession.ToString());
+                            komut.Parameters.AddWithValue("@meslegi", contact.Profession.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@meslegi", "");
+                        komut.Parameters.AddWithValue("@meslegi", "");
                         if (contact.CompanyName != null && contact.CompanyName.Length > 100)
-                            komut2.Parameters.AddWithValue("@firma", contact.CompanyName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@firma", contact.CompanyName.ToString().Substring(0, 100));
                         else if (contact.CompanyName != null)
-                            komut2.Parameters.AddWithValue("@firma", contact.CompanyName.ToString());
+                            komut.Parameters.AddWithValue("@firma", contact.CompanyName.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@firma", "");
+                        komut.Parameters.AddWithValue("@firma", "");
                         if (contact.Birthday != new DateTime(4501, 1, 1))
                         {
-                            komut2.Parameters.AddWithValue("@dogumtarihi", contact.Birthday.ToString());
+                            komut.Parameters.AddWithValue("@dogumtarihi", contact.Birthday.ToString());
                         }
                         else
-                            komut2.Parameters.AddWithValue("@dogumtarihi", "");
+                            komut.Parameters.AddWithValue("@dogumtarihi", "");
 
                         if (contact.Email1Address != null && contact.Email1Address.Length > 100)
-                            komut2.Parameters.AddWithValue("@email", contact.Email1Address.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@email", contact.Email1Address.ToString().Substring(0, 100));
                         else if (contact.Email1Address != null)
-                            komut2.Parameters.AddWithValue("@email", contact.Email1Address.ToString());
+                            komut.Parameters.AddWithValue("@email", contact.Email1Address.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@email", "");
+                        komut.Parameters.AddWithValue("@email", "");
                         if (contact.WebPage != null && contact.WebPage.Length > 100)
-                            komut2.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString().Substring(0, 100));
                         else if (contact.WebPage != null)
-                            komut2.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString());
+                            komut.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@websitesi", "");
+                        komut.Parameters.AddWithValue("@websitesi", "");
                         if (contact.HomeAddress != null && contact.HomeAddress.Length > 250)
-                            komut2.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString().Substring(0, 250));
+                            komut.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString().Substring(0, 250));
                         else if (contact.HomeAddress != null)
-                            komut2.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString());
+                            komut.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@evadresi", "");
+                        komut.Parameters.AddWithValue("@evadresi", "");
                         if (contact.BusinessAddress != null && contact.BusinessAddress.Length > 250)
-                            komut2.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString().Substring(0, 250));
+                            komut.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString().Substring(0, 250));
                         else if (contact.BusinessAddress != null)
-                            komut2.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString());
+                            komut.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@isadresi", "");
+                        komut.Parameters.AddWithValue("@isadresi", "");
                         if (contact.IMAddress != null && contact.IMAddress.Length > 100)
-                            komut2.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString().Substring(0, 100));
                         else if (contact.IMAddress != null)
-                            komut2.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString());
+                            komut.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@msnadresi", "");
+                        komut.Parameters.AddWithValue("@msnadresi", "");
                         if (contact.NickName != null && contact.NickName.Length > 100)
-                            komut2.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString().Substring(0, 100));
                         else if (contact.NickName != null)
-                            komut2.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString());
+                            komut.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString());
                         else
-                        komut2.Parameters.AddWithValue("@takmaadi", "");
+                        komut.Parameters.AddWithValue("@takmaadi", "");
                         try
                         {
-                            baglanti2.Open();
-                            komut2.ExecuteNonQuery();
+                            baglanti.Open();
+                            komut.ExecuteNonQuery();
                         }
                         finally
                         {
-                            komut2.Dispose();
-                            baglanti2.Close();
-                            baglanti2.Dispose();
+                            komut.Dispose();
+                            baglanti.Close();
+                            baglanti.Dispose();
                         }
                         Application.DoEvents();
                         progressBar.Value = i + 1;
-                        int Yuzde2 = (int)((Convert.ToDouble(progressBar.Value) / Convert.ToDouble(progressBar.Maximum)) * 100);
+                        int yuzde = (int)((Convert.ToDouble(progressBar.Value) / Convert.ToDouble(progressBar.Maximum)) * 100);
                         using (Graphics cizim = progressBar.CreateGraphics())
                         using (Font yazi = new Font("Arial", (float)8.25, FontStyle.Regular))
-                            cizim.DrawString(Yuzde2.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
+                            cizim.DrawString(yuzde.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
                     }
                     progressBar.Visible = false;
                     MessageBox.Show("Outlooktaki tüm kişiler başarıyla Adres ve Telefon Defteri Programına aktarıldı.", "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Information);
