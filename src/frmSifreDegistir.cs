@@ -30,10 +30,10 @@ namespace Rehber
             baglanti.Open();
             OleDbCommand Sifre = new OleDbCommand("select sifre from giris where sifre=?", baglanti);
             Sifre.Parameters.AddWithValue("?", txtEskiSifre.Text);
-            string fff = Convert.ToString(Sifre.ExecuteScalar());
+            string bulunanSifre = Convert.ToString(Sifre.ExecuteScalar());
 
             string uyari = null;
-            if (fff == "") { uyari = "Mevcut şifrenizi yanlış girdiniz."; }
+            if (bulunanSifre == "") { uyari = "Mevcut şifrenizi yanlış girdiniz."; }
             else if (txtYeniSifre.Text == "") { uyari = "Yeni şifre boş olamaz."; }
             else if (txtYeniSifre.Text != txtYeniSifreTekrar.Text) { uyari = "Yeni şifreler birbirinin aynısı değil."; }
 
