@@ -111,8 +111,7 @@ namespace Rehber
 
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

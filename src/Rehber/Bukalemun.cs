@@ -1,7 +1,6 @@
 namespace Rehber
 {
     using System;
-    using System.Configuration;
     using System.Security.Cryptography;
     using System.Text;
 
@@ -11,7 +10,6 @@ namespace Rehber
         {
             byte[] key;
             byte[] bytes = Encoding.UTF8.GetBytes(toEncrypt);
-            new AppSettingsReader();
             string parola = OrtakIslemler.Parola;
             if (useHashing)
             {
@@ -37,7 +35,6 @@ namespace Rehber
         {
             byte[] key;
             byte[] inputBuffer = Convert.FromBase64String(cipherString);
-            new AppSettingsReader();
             string parola = OrtakIslemler.Parola;
             if (useHashing)
             {

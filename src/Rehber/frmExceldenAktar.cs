@@ -37,7 +37,7 @@ namespace Rehber
             openFileDialog1.InitialDirectory = System.IO.Directory.GetCurrentDirectory()+@"\Veriler";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                yol = openFileDialog1.FileName.ToString();
+                yol = openFileDialog1.FileName;
                 try
                 {
                     ExcelDosyaOku();
@@ -174,9 +174,9 @@ namespace Rehber
                     System.Windows.Forms.Application.DoEvents();
 
                     progressBar.Value = index + 1;
-                    int yuzde = (int)(((double)progressBar.Value / (double)progressBar.Maximum) * 100);
+                    int yuzde = (int)((double)progressBar.Value / progressBar.Maximum * 100);
                     using (Graphics cizim = progressBar.CreateGraphics())
-                    using (Font yazi = new Font("Arial", (float)8.25, FontStyle.Regular))
+                    using (Font yazi = new Font("Arial", 8.25f, FontStyle.Regular))
                         cizim.DrawString(yuzde.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
 
 

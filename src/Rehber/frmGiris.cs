@@ -66,10 +66,10 @@ namespace Rehber
             {
               iniOkuYaz Ayarlaroku = new iniOkuYaz();
               Ayarlaroku.iniFile = Application.StartupPath + "\\Ayarlar.ini";
-              Durumu = Ayarlaroku.iniOku("Database", "Durumu").ToString();
+              Durumu = Ayarlaroku.iniOku("Database", "Durumu");
               if (Durumu == "Network")
               {
-                OkunanDeger = Ayarlaroku.iniOku("Database", "Veritabani").ToString();
+                OkunanDeger = Ayarlaroku.iniOku("Database", "Veritabani");
                 bulunduguklasor = Path.GetDirectoryName(OkunanDeger);
               }
               else

@@ -547,7 +547,7 @@ namespace Rehber
         {
             if (this.ofdResim.ShowDialog() == DialogResult.OK)
             {
-                string resim_yolu = this.ofdResim.FileName.ToString();
+                string resim_yolu = this.ofdResim.FileName;
                 if ((((System.IO.Path.GetExtension(resim_yolu) == ".jpg") || (System.IO.Path.GetExtension(resim_yolu) == ".JPG")) || (System.IO.Path.GetExtension(resim_yolu) == ".jpeg")) || (System.IO.Path.GetExtension(resim_yolu) == ".JPEG"))
                 {
                     ResimAdi = System.IO.Path.GetFileName(resim_yolu);

@@ -152,51 +152,51 @@ namespace Rehber
                         string sorgu = "INSERT INTO kisiler(adi,soyadi,ceptel1,evtel,istel,faxno,meslegi,firma,dogumtarihi,email,websitesi,evadresi,isadresi,msnadresi,takmaadi)VALUES(@adi,@soyadi,@ceptel1,@evtel,@istel,@faxno,@meslegi,@firma,@dogumtarihi,@email,@websitesi,@evadresi,@isadresi,@msnadresi,@takmaadi)";
                         OleDbCommand komut = new OleDbCommand(sorgu, baglanti);
                         if (contact.FirstName != null && contact.FirstName.Length > 100)
-                            komut.Parameters.AddWithValue("@adi", contact.FirstName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@adi", contact.FirstName.Substring(0, 100));
                         else if (contact.FirstName != null)
-                            komut.Parameters.AddWithValue("@adi", contact.FirstName.ToString());
+                            komut.Parameters.AddWithValue("@adi", contact.FirstName);
                         else
                         komut.Parameters.AddWithValue("@adi", "");
                         if (contact.LastName != null && contact.LastName.Length > 100)
-                            komut.Parameters.AddWithValue("@soyadi", contact.LastName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@soyadi", contact.LastName.Substring(0, 100));
                         else if (contact.LastName != null)
-                            komut.Parameters.AddWithValue("@soyadi", contact.LastName.ToString());
+                            komut.Parameters.AddWithValue("@soyadi", contact.LastName);
                         else
                         komut.Parameters.AddWithValue("@soyadi", "");
                         if (contact.MobileTelephoneNumber != null && contact.MobileTelephoneNumber.Length > 50)
-                            komut.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.Substring(0, 50));
                         else if (contact.MobileTelephoneNumber != null)
-                            komut.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber.ToString());
+                            komut.Parameters.AddWithValue("@ceptel1", contact.MobileTelephoneNumber);
                         else
                             komut.Parameters.AddWithValue("@ceptel1", "");
                         if (contact.HomeTelephoneNumber != null && contact.HomeTelephoneNumber.Length > 50)
-                            komut.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.Substring(0, 50));
                         else if (contact.HomeTelephoneNumber != null)
-                            komut.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber.ToString());
+                            komut.Parameters.AddWithValue("@evtel", contact.HomeTelephoneNumber);
                         else
                         komut.Parameters.AddWithValue("@evtel", "");
                         if (contact.BusinessTelephoneNumber != null && contact.BusinessTelephoneNumber.Length > 50)
-                            komut.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.Substring(0, 50));
                         else if (contact.BusinessTelephoneNumber != null)
-                            komut.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber.ToString());
+                            komut.Parameters.AddWithValue("@istel", contact.BusinessTelephoneNumber);
                         else
                         komut.Parameters.AddWithValue("@istel", "");
                         if (contact.BusinessFaxNumber != null && contact.BusinessFaxNumber.Length > 50)
-                            komut.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString().Substring(0, 50));
+                            komut.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.Substring(0, 50));
                         else if (contact.BusinessFaxNumber != null)
-                            komut.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber.ToString());
+                            komut.Parameters.AddWithValue("@faxno", contact.BusinessFaxNumber);
                         else
                         komut.Parameters.AddWithValue("@faxno", "");
                         if (contact.Profession != null && contact.Profession.Length > 100)
-                            komut.Parameters.AddWithValue("@meslegi", contact.Profession.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@meslegi", contact.Profession.Substring(0, 100));
                         else if (contact.Profession != null)
-                            komut.Parameters.AddWithValue("@meslegi", contact.Profession.ToString());
+                            komut.Parameters.AddWithValue("@meslegi", contact.Profession);
                         else
                         komut.Parameters.AddWithValue("@meslegi", "");
                         if (contact.CompanyName != null && contact.CompanyName.Length > 100)
-                            komut.Parameters.AddWithValue("@firma", contact.CompanyName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@firma", contact.CompanyName.Substring(0, 100));
                         else if (contact.CompanyName != null)
-                            komut.Parameters.AddWithValue("@firma", contact.CompanyName.ToString());
+                            komut.Parameters.AddWithValue("@firma", contact.CompanyName);
                         else
                         komut.Parameters.AddWithValue("@firma", "");
                         if (contact.Birthday != new DateTime(4501, 1, 1))
@@ -207,39 +207,39 @@ namespace Rehber
                             komut.Parameters.AddWithValue("@dogumtarihi", "");
 
                         if (contact.Email1Address != null && contact.Email1Address.Length > 100)
-                            komut.Parameters.AddWithValue("@email", contact.Email1Address.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@email", contact.Email1Address.Substring(0, 100));
                         else if (contact.Email1Address != null)
-                            komut.Parameters.AddWithValue("@email", contact.Email1Address.ToString());
+                            komut.Parameters.AddWithValue("@email", contact.Email1Address);
                         else
                         komut.Parameters.AddWithValue("@email", "");
                         if (contact.WebPage != null && contact.WebPage.Length > 100)
-                            komut.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@websitesi", contact.WebPage.Substring(0, 100));
                         else if (contact.WebPage != null)
-                            komut.Parameters.AddWithValue("@websitesi", contact.WebPage.ToString());
+                            komut.Parameters.AddWithValue("@websitesi", contact.WebPage);
                         else
                         komut.Parameters.AddWithValue("@websitesi", "");
                         if (contact.HomeAddress != null && contact.HomeAddress.Length > 250)
-                            komut.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString().Substring(0, 250));
+                            komut.Parameters.AddWithValue("@evadresi", contact.HomeAddress.Substring(0, 250));
                         else if (contact.HomeAddress != null)
-                            komut.Parameters.AddWithValue("@evadresi", contact.HomeAddress.ToString());
+                            komut.Parameters.AddWithValue("@evadresi", contact.HomeAddress);
                         else
                         komut.Parameters.AddWithValue("@evadresi", "");
                         if (contact.BusinessAddress != null && contact.BusinessAddress.Length > 250)
-                            komut.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString().Substring(0, 250));
+                            komut.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.Substring(0, 250));
                         else if (contact.BusinessAddress != null)
-                            komut.Parameters.AddWithValue("@isadresi", contact.BusinessAddress.ToString());
+                            komut.Parameters.AddWithValue("@isadresi", contact.BusinessAddress);
                         else
                         komut.Parameters.AddWithValue("@isadresi", "");
                         if (contact.IMAddress != null && contact.IMAddress.Length > 100)
-                            komut.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@msnadresi", contact.IMAddress.Substring(0, 100));
                         else if (contact.IMAddress != null)
-                            komut.Parameters.AddWithValue("@msnadresi", contact.IMAddress.ToString());
+                            komut.Parameters.AddWithValue("@msnadresi", contact.IMAddress);
                         else
                         komut.Parameters.AddWithValue("@msnadresi", "");
                         if (contact.NickName != null && contact.NickName.Length > 100)
-                            komut.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString().Substring(0, 100));
+                            komut.Parameters.AddWithValue("@takmaadi", contact.NickName.Substring(0, 100));
                         else if (contact.NickName != null)
-                            komut.Parameters.AddWithValue("@takmaadi", contact.NickName.ToString());
+                            komut.Parameters.AddWithValue("@takmaadi", contact.NickName);
                         else
                         komut.Parameters.AddWithValue("@takmaadi", "");
                         try
@@ -255,9 +255,9 @@ namespace Rehber
                         }
                         Application.DoEvents();
                         progressBar.Value = i + 1;
-                        int yuzde = (int)((Convert.ToDouble(progressBar.Value) / Convert.ToDouble(progressBar.Maximum)) * 100);
+                        int yuzde = (int)((double)progressBar.Value / progressBar.Maximum * 100);
                         using (Graphics cizim = progressBar.CreateGraphics())
-                        using (Font yazi = new Font("Arial", (float)8.25, FontStyle.Regular))
+                        using (Font yazi = new Font("Arial", 8.25f, FontStyle.Regular))
                             cizim.DrawString(yuzde.ToString() + "%", yazi, Brushes.Black, new PointF(progressBar.Width / 2 - 10, progressBar.Height / 2 - 7));
                     }
                     progressBar.Visible = false;
