@@ -13,9 +13,9 @@ namespace Rehber
             string parola = OrtakIslemler.Parola;
             if (useHashing)
             {
-                MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
-                key = md5.ComputeHash(Encoding.UTF8.GetBytes(parola));
-                md5.Clear();
+                MD5CryptoServiceProvider provider = new MD5CryptoServiceProvider();
+                key = provider.ComputeHash(Encoding.UTF8.GetBytes(parola));
+                provider.Clear();
             }
             else
             {
@@ -38,9 +38,9 @@ namespace Rehber
             string parola = OrtakIslemler.Parola;
             if (useHashing)
             {
-                MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
-                key = md5.ComputeHash(Encoding.UTF8.GetBytes(parola));
-                md5.Clear();
+                MD5CryptoServiceProvider provider = new MD5CryptoServiceProvider();
+                key = provider.ComputeHash(Encoding.UTF8.GetBytes(parola));
+                provider.Clear();
             }
             else
             {
