@@ -314,7 +314,6 @@ namespace Rehber
                 dtGorusmetarihi.Text = oku["gorusmetarihi"].ToString();
                 txtGorusmesaati.Text = oku["gorusmesaati"].ToString();
                 txtNotlar.Text = oku["notlar"].ToString();
-                baglanti.Close();
 
             }
             catch (Exception hata)

@@ -49,8 +49,6 @@ namespace Rehber
                     chbUyari.Checked = false;
                 }                
 
-                dr.Close();
-                baglanti.Close();
             }
             catch (Exception ex)
             {
@@ -210,7 +208,6 @@ namespace Rehber
                     komut.Parameters.AddWithValue("@id", id);
                     komut.ExecuteNonQuery();
 
-                    baglanti.Close();
                     this.Close();
                 }
                 catch (Exception ex)

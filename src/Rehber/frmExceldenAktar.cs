@@ -214,7 +214,6 @@ namespace Rehber
                 baglan.Open();
                 OleDbDataAdapter adaptor = new OleDbDataAdapter(komut);
                 adaptor.Fill(tablo);
-                baglan.Close();
                 cmbGrubu.DataSource = tablo;
                 cmbGrubu.DisplayMember = "grup";
                 cmbGrubu.ValueMember = "id";

@@ -644,7 +644,6 @@ namespace Rehber
                 OleDbDataReader drrehber = cmd.ExecuteReader();
                 drrehber.Read();
                 this.cmbGrubu.Text = drrehber["grup"].ToString();
-                baglanti.Close();
             }
             catch
             {
